@@ -1,5 +1,6 @@
 using Android.Content;
 using Android.Util;
+using Android.Runtime;
 using Android.Views;
 
 namespace CompanyListingsFlyOutMenu

@@ -630,7 +630,7 @@ namespace MurshidApp
             if (id == CUSTOM_DIALOG)
             {
                 customDialog.SetTitle(this.GetString(Resource.String.shareLogoTitle));
-                customDialog.SetContentView(Resource.Layout.CustomDialog);
+                customDialog.SetContentView(Resource.Layout.ShareViaLayout);
 
                 var whatsappImageButton = customDialog.FindViewById<ImageButton>(Resource.Id.whatsappImageButton);
                 var emailImageButton = customDialog.FindViewById<ImageButton>(Resource.Id.emailImageButton);

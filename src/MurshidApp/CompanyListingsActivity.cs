@@ -55,7 +55,7 @@ namespace MurshidApp
             base.OnCreate(bundle);
 
             // Set our view from the "main" layout resource
-            SetContentView (Resource.Layout.Main);
+            SetContentView (Resource.Layout.CompanyListingsLayout);
 
             var menu = FindViewById<CompanyListingsFlyOutMenu.FlyOutContainer>(Resource.Id.flyOutContainer);
             menuButton = FindViewById (Resource.Id.menuButton);

@@ -79,7 +79,7 @@ namespace MurshidApp
 
 			if (convertView == null) 
 			{
-				convertView = layoutInflator.Inflate(Resource.Layout.company_listings_item, null);
+				convertView = layoutInflator.Inflate(Resource.Layout.CompanyListingsRowViewLayout, null);
 				holder = new ViewHolder ();
 				holder.Name = convertView.FindViewById<TextView> (Resource.Id.businessNameListingTextView);
 				holder.Address = convertView.FindViewById<TextView>(Resource.Id.addressListingTextView);

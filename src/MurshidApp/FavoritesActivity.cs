@@ -31,7 +31,7 @@ namespace MurshidApp
             // Window features must be requested before SetContentView, or Android throws.
             RequestWindowFeature(WindowFeatures.NoTitle);
             Window.SetSoftInputMode(SoftInput.AdjustPan);
-            SetContentView(Resource.Layout.favorites);
+            SetContentView(Resource.Layout.FavoritesLayout);
 
             backButton = FindViewById<ImageButton>(Resource.Id.backButton);
             backButton.Click += delegate

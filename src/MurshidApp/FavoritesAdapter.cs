@@ -65,7 +65,7 @@ namespace MurshidApp
             var item = _favoritesDataList[position];
             if (convertView == null)
             {
-                convertView = layoutInflator.Inflate(Resource.Layout.favorites_item_row, null);
+                convertView = layoutInflator.Inflate(Resource.Layout.FavoritesRowViewLayout, null);
 
                 // Find and set row's child controls
                 holder = new ViewHolder();

@@ -24,7 +24,7 @@ namespace MurshidApp
             Window.SetSoftInputMode(SoftInput.AdjustPan);
 
             // Create your application here
-            SetContentView(Resource.Layout.forgot_password);
+            SetContentView(Resource.Layout.ForgotPasswordLayout);
 
             //This section contains references to Layout, here we will declare variables
             var emailAddress = FindViewById<EditText>(Resource.Id.emailAddress);
@@ -52,7 +52,7 @@ namespace MurshidApp
                     {
                         //if user entered a right reset key, let user enter the new password 
                         AndroidHUD.AndHUD.Shared.Dismiss(this);
-                        SetContentView(Resource.Layout.resettinone_user_password);
+                        SetContentView(Resource.Layout.ForgotPasswordResetLayout);
 
                         var newPassword = FindViewById<EditText>(Resource.Id.newPassword);
                         var confirmNewPassword = FindViewById<EditText>(Resource.Id.confirmNewPassword);

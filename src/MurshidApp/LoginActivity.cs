@@ -23,7 +23,7 @@ namespace MurshidApp
 			RequestWindowFeature (WindowFeatures.NoTitle);
 			Window.SetSoftInputMode (SoftInput.AdjustPan);
 			OverridePendingTransition (Resource.Animation.slide_in_left, Resource.Animation.slide_out_left);
-			SetContentView (Resource.Layout.Login);
+			SetContentView (Resource.Layout.LoginLayout);
 
 			var userNameEditText = FindViewById<EditText>(Resource.Id.userNameEditText);
 			var passwordEditText = FindViewById<EditText>(Resource.Id.passwordEditText);

@@ -9,7 +9,7 @@ using System.ServiceModel;
 using MurshidWcfService;
 using System.Collections.Generic;
 using AndroidHUD;
-using MainFlyOutMenu;
+using CompanyListingsFlyOutMenu;
 using com.cybeto.MurshidApp;
 using Android.Preferences;
 using Java.Util;
@@ -17,7 +17,7 @@ using System.Linq;
 
 namespace MurshidApp
 {
-	[Activity (MainLauncher = false, ScreenOrientation = Android.Content.PM.ScreenOrientation.Nosensor, ConfigurationChanges = Android.Content.PM.ConfigChanges.Locale)]
+	[Activity (MainLauncher = true, ScreenOrientation = Android.Content.PM.ScreenOrientation.Nosensor, ConfigurationChanges = Android.Content.PM.ConfigChanges.Locale)]
 	public class MainActivity : MyBaseActivity
 	{
 		TextView menuName;
@@ -56,7 +56,7 @@ namespace MurshidApp
                 preferences.Edit().PutString("language", "english").Commit();
 			}
 
-			SetContentView(Resource.Layout.main);
+			SetContentView(Resource.Layout.MainLayout);
 
 			menuName = FindViewById<TextView>(Resource.Id.MenuName);
 			menuPhone = FindViewById<TextView>(Resource.Id.MenuPhone);
@@ -294,21 +294,21 @@ namespace MurshidApp
 				// Arabic nor English, no adapter is set.
 				if (Java.Util.Locale.Default.Language.Contains("ar"))
 				{
-					categoryListView.Adapter = new CategoryAdapter(this, args.Result.Select(x => x.ArabicName).ToList());
+					categoryListView.Adapter = new CompanyListingsFilterAdapter(this, args.Result.Select(x => x.ArabicName).ToList());
 
-					businessTypeListView.Adapter = new CategoryAdapter(this, args2.Result.Select(x => x.ArabicName).ToList());
+					businessTypeListView.Adapter = new CompanyListingsFilterAdapter(this, args2.Result.Select(x => x.ArabicName).ToList());
 
-					locationListView.Adapter = new CategoryAdapter(this, args3.Result.Select(x => x.ArabicName).ToList());
+					locationListView.Adapter = new CompanyListingsFilterAdapter(this, args3.Result.Select(x => x.ArabicName).ToList());
 				}
 
 
 				if (Java.Util.Locale.Default.Language.Contains("en"))
 				{
-					categoryListView.Adapter = new CategoryAdapter(this, args.Result.Select(x => x.EnglishName).ToList());
+					categoryListView.Adapter = new CompanyListingsFilterAdapter(this, args.Result.Select(x => x.EnglishName).ToList());
 
-					businessTypeListView.Adapter = new CategoryAdapter(this, args2.Result.Select(x => x.EnglishName).ToList());
+					businessTypeListView.Adapter = new CompanyListingsFilterAdapter(this, args2.Result.Select(x => x.EnglishName).ToList());
 
-					locationListView.Adapter = new CategoryAdapter(this, args3.Result.Select(x => x.EnglishName).ToList());
+					locationListView.Adapter = new CompanyListingsFilterAdapter(this, args3.Result.Select(x => x.EnglishName).ToList());
 				}
 				AndHUD.Shared.Dismiss(this);
 
@@ -540,6 +540,9 @@ namespace MurshidApp
 		/// </summary>
 		async void GetAdvert()
 		{
+			// Offline there is no call to make; Initialize shows the no-connection error.
+			if (!globalClass.IsReachable())
+				return;
 			GetAdvertisementCompletedEventArgs args = await globalClass.client.GetAdvertisementAsyncTask();
 			if (args.Result != null)
 			{

@@ -85,6 +85,12 @@ namespace MurshidApp {
 			// aapt resource value: 0x7f040009
 			public const int AnimationTop = 2130968585;
 			
+			// aapt resource value: 0x7f04000a
+			public const int slide_in_left = 2130968586;
+			
+			// aapt resource value: 0x7f04000b
+			public const int slide_out_left = 2130968587;
+			
 			static Animation() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -1768,6 +1774,228 @@ namespace MurshidApp {
 			// aapt resource value: 0x7f07000c
 			public const int withText = 2131165196;
 			
+			// aapt resource value: 0x7f0700b6
+			public const int AdvertisementImageView = 2131165366;
+			
+			// aapt resource value: 0x7f0700b7
+			public const int BusinessTypeListView = 2131165367;
+			
+			// aapt resource value: 0x7f0700b8
+			public const int BusinessTypeSpinner = 2131165368;
+			
+			// aapt resource value: 0x7f0700b9
+			public const int CategoryListView = 2131165369;
+			
+			// aapt resource value: 0x7f0700ba
+			public const int CategorySpinner = 2131165370;
+			
+			// aapt resource value: 0x7f0700bb
+			public const int CompanyNameText = 2131165371;
+			
+			// aapt resource value: 0x7f0700bc
+			public const int ContactInformationRelativeLayout = 2131165372;
+			
+			// aapt resource value: 0x7f0700bd
+			public const int EditButton = 2131165373;
+			
+			// aapt resource value: 0x7f0700be
+			public const int FavoritesTextView = 2131165374;
+			
+			// aapt resource value: 0x7f0700bf
+			public const int FenraTroLogo = 2131165375;
+			
+			// aapt resource value: 0x7f0700c0
+			public const int FlyOutContainer = 2131165376;
+			
+			// aapt resource value: 0x7f0700c1
+			public const int LocationListView = 2131165377;
+			
+			// aapt resource value: 0x7f0700c2
+			public const int LocationSpinner = 2131165378;
+			
+			// aapt resource value: 0x7f0700c3
+			public const int LogoImage = 2131165379;
+			
+			// aapt resource value: 0x7f0700c4
+			public const int LogoutButton = 2131165380;
+			
+			// aapt resource value: 0x7f0700c5
+			public const int MenuArabicLanguageButton = 2131165381;
+			
+			// aapt resource value: 0x7f0700c6
+			public const int MenuButton = 2131165382;
+			
+			// aapt resource value: 0x7f0700c7
+			public const int MenuEmail = 2131165383;
+			
+			// aapt resource value: 0x7f0700c8
+			public const int MenuEnglishLanguageButton = 2131165384;
+			
+			// aapt resource value: 0x7f0700c9
+			public const int MenuName = 2131165385;
+			
+			// aapt resource value: 0x7f0700ca
+			public const int MenuPhone = 2131165386;
+			
+			// aapt resource value: 0x7f0700cb
+			public const int SearchButton = 2131165387;
+			
+			// aapt resource value: 0x7f0700cc
+			public const int Spinnericon1 = 2131165388;
+			
+			// aapt resource value: 0x7f0700cd
+			public const int Spinnericon2 = 2131165389;
+			
+			// aapt resource value: 0x7f0700ce
+			public const int Spinnericon3 = 2131165390;
+			
+			// aapt resource value: 0x7f0700cf
+			public const int UpdateUserAccountEmailEditText = 2131165391;
+			
+			// aapt resource value: 0x7f0700d0
+			public const int UpdateUserAccountPassEditText = 2131165392;
+			
+			// aapt resource value: 0x7f0700d1
+			public const int addressListingTextView = 2131165393;
+			
+			// aapt resource value: 0x7f0700d2
+			public const int businessLogo = 2131165394;
+			
+			// aapt resource value: 0x7f0700d3
+			public const int businessName = 2131165395;
+			
+			// aapt resource value: 0x7f0700d4
+			public const int businessNameListingTextView = 2131165396;
+			
+			// aapt resource value: 0x7f0700d5
+			public const int closeDialogButton = 2131165397;
+			
+			// aapt resource value: 0x7f0700d6
+			public const int compDes = 2131165398;
+			
+			// aapt resource value: 0x7f0700d7
+			public const int compImage = 2131165399;
+			
+			// aapt resource value: 0x7f0700d8
+			public const int companyRatingBar = 2131165400;
+			
+			// aapt resource value: 0x7f0700d9
+			public const int company_rating_overlay = 2131165401;
+			
+			// aapt resource value: 0x7f0700da
+			public const int confirmNewPassword = 2131165402;
+			
+			// aapt resource value: 0x7f0700db
+			public const int editAccountBackButton = 2131165403;
+			
+			// aapt resource value: 0x7f0700dc
+			public const int emailAddress = 2131165404;
+			
+			// aapt resource value: 0x7f0700dd
+			public const int emailButton = 2131165405;
+			
+			// aapt resource value: 0x7f0700de
+			public const int favBtn = 2131165406;
+			
+			// aapt resource value: 0x7f0700df
+			public const int flyOutContainer = 2131165407;
+			
+			// aapt resource value: 0x7f0700e0
+			public const int listView1 = 2131165408;
+			
+			// aapt resource value: 0x7f0700e1
+			public const int listingLogoImageView = 2131165409;
+			
+			// aapt resource value: 0x7f0700e2
+			public const int listingRatingBar = 2131165410;
+			
+			// aapt resource value: 0x7f0700e3
+			public const int listings_SearchButton = 2131165411;
+			
+			// aapt resource value: 0x7f0700e4
+			public const int listings_SearchEditText = 2131165412;
+			
+			// aapt resource value: 0x7f0700e5
+			public const int loginButton = 2131165413;
+			
+			// aapt resource value: 0x7f0700e6
+			public const int mapButton = 2131165414;
+			
+			// aapt resource value: 0x7f0700e7
+			public const int myCheckBox = 2131165415;
+			
+			// aapt resource value: 0x7f0700e8
+			public const int newPassword = 2131165416;
+			
+			// aapt resource value: 0x7f0700e9
+			public const int phoneNumberButton = 2131165417;
+			
+			// aapt resource value: 0x7f0700ea
+			public const int profileMenu_companyListingsContactInformationRelativeLayout = 2131165418;
+			
+			// aapt resource value: 0x7f0700eb
+			public const int profileMenu_editProfileButton = 2131165419;
+			
+			// aapt resource value: 0x7f0700ec
+			public const int profileMenu_logoImageView = 2131165420;
+			
+			// aapt resource value: 0x7f0700ed
+			public const int profileMenu_logoutButton = 2131165421;
+			
+			// aapt resource value: 0x7f0700ee
+			public const int profileMenu_myFavoritesTextView = 2131165422;
+			
+			// aapt resource value: 0x7f0700ef
+			public const int profileMenu_profileEmailTextView = 2131165423;
+			
+			// aapt resource value: 0x7f0700f0
+			public const int profileMenu_profilePhoneTextView = 2131165424;
+			
+			// aapt resource value: 0x7f0700f1
+			public const int profilemMenu_ArabicLanguageButton = 2131165425;
+			
+			// aapt resource value: 0x7f0700f2
+			public const int profilemMenu_EnglishLanguageButton = 2131165426;
+			
+			// aapt resource value: 0x7f0700f3
+			public const int registerButton = 2131165427;
+			
+			// aapt resource value: 0x7f0700f4
+			public const int resetButton = 2131165428;
+			
+			// aapt resource value: 0x7f0700f5
+			public const int resetKey = 2131165429;
+			
+			// aapt resource value: 0x7f0700f6
+			public const int shareBtn = 2131165430;
+			
+			// aapt resource value: 0x7f0700f7
+			public const int submitButton = 2131165431;
+			
+			// aapt resource value: 0x7f0700f8
+			public const int titleRelativeLayout_titleTextView = 2131165432;
+			
+			// aapt resource value: 0x7f0700f9
+			public const int updateFullNameEditText = 2131165433;
+			
+			// aapt resource value: 0x7f0700fa
+			public const int updateUserAccountConfirmPassEditText = 2131165434;
+			
+			// aapt resource value: 0x7f0700fb
+			public const int updateUserAccountPageButton = 2131165435;
+			
+			// aapt resource value: 0x7f0700fc
+			public const int updateUserPhoneNumberEditText = 2131165436;
+			
+			// aapt resource value: 0x7f0700fd
+			public const int updateUserResetKeyEditText = 2131165437;
+			
+			// aapt resource value: 0x7f0700fe
+			public const int userNameEditText = 2131165438;
+			
+			// aapt resource value: 0x7f0700ff
+			public const int whatsappImageButton = 2131165439;
+			
 			static Id() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -2307,6 +2535,138 @@ namespace MurshidApp {
 			
 			// aapt resource value: 0x7f050053
 			public const int whatsappNotInstalledText = 2131034195;
+			
+			// aapt resource value: 0x7f050079
+			public const int AlertDialog_LoggingOut = 2131034233;
+			
+			// aapt resource value: 0x7f05007a
+			public const int CompDetailEmailSubject = 2131034234;
+			
+			// aapt resource value: 0x7f05007b
+			public const int CompanyProfilesList_LoadMore = 2131034235;
+			
+			// aapt resource value: 0x7f05007c
+			public const int DeleteAll = 2131034236;
+			
+			// aapt resource value: 0x7f05007d
+			public const int EmtpyFavoritesList = 2131034237;
+			
+			// aapt resource value: 0x7f05007e
+			public const int LatLngAlert = 2131034238;
+			
+			// aapt resource value: 0x7f05007f
+			public const int MurshidApp_no_search_results = 2131034239;
+			
+			// aapt resource value: 0x7f050080
+			public const int NoInternetMessage = 2131034240;
+			
+			// aapt resource value: 0x7f050081
+			public const int NoInternetRecheck = 2131034241;
+			
+			// aapt resource value: 0x7f050082
+			public const int NoInternetString = 2131034242;
+			
+			// aapt resource value: 0x7f050083
+			public const int NoMatchingResetKeyString = 2131034243;
+			
+			// aapt resource value: 0x7f050084
+			public const int ProblemOccuredString = 2131034244;
+			
+			// aapt resource value: 0x7f050085
+			public const int ResetKeyNotMatch = 2131034245;
+			
+			// aapt resource value: 0x7f050086
+			public const int SearchingString = 2131034246;
+			
+			// aapt resource value: 0x7f050087
+			public const int SendingResetKeyString = 2131034247;
+			
+			// aapt resource value: 0x7f050088
+			public const int ServerOrNetworkProblem = 2131034248;
+			
+			// aapt resource value: 0x7f050089
+			public const int SuccessResetPassword = 2131034249;
+			
+			// aapt resource value: 0x7f05008a
+			public const int UnSuccessfullRating = 2131034250;
+			
+			// aapt resource value: 0x7f05008b
+			public const int WaitLoadingCompany = 2131034251;
+			
+			// aapt resource value: 0x7f05008c
+			public const int YourAccountHasBeenUpdated = 2131034252;
+			
+			// aapt resource value: 0x7f05008d
+			public const int connection_failed_string = 2131034253;
+			
+			// aapt resource value: 0x7f05008e
+			public const int doSomethingText = 2131034254;
+			
+			// aapt resource value: 0x7f05008f
+			public const int emptyCredentialsMessage = 2131034255;
+			
+			// aapt resource value: 0x7f050090
+			public const int enterNewPasswordString = 2131034256;
+			
+			// aapt resource value: 0x7f050091
+			public const int favAddOperation = 2131034257;
+			
+			// aapt resource value: 0x7f050092
+			public const int favAlreadyExistsOperation = 2131034258;
+			
+			// aapt resource value: 0x7f050093
+			public const int favSuccAddOperation = 2131034259;
+			
+			// aapt resource value: 0x7f050094
+			public const int favUnSuccAddOperation = 2131034260;
+			
+			// aapt resource value: 0x7f050095
+			public const int loading = 2131034261;
+			
+			// aapt resource value: 0x7f050096
+			public const int loadingGeneric = 2131034262;
+			
+			// aapt resource value: 0x7f050097
+			public const int loginErrorMessage = 2131034263;
+			
+			// aapt resource value: 0x7f050098
+			public const int loginMessage = 2131034264;
+			
+			// aapt resource value: 0x7f050099
+			public const int logoFormatText = 2131034265;
+			
+			// aapt resource value: 0x7f05009a
+			public const int logoShareError = 2131034266;
+			
+			// aapt resource value: 0x7f05009b
+			public const int magenta_loading_text = 2131034267;
+			
+			// aapt resource value: 0x7f05009c
+			public const int networkConnectionErrorMessage = 2131034268;
+			
+			// aapt resource value: 0x7f05009d
+			public const int noConnectionGeneric = 2131034269;
+			
+			// aapt resource value: 0x7f05009e
+			public const int no_internet_connection = 2131034270;
+			
+			// aapt resource value: 0x7f05009f
+			public const int no_results_text = 2131034271;
+			
+			// aapt resource value: 0x7f0500a0
+			public const int passwordMatchingString = 2131034272;
+			
+			// aapt resource value: 0x7f0500a1
+			public const int please_wait = 2131034273;
+			
+			// aapt resource value: 0x7f0500a2
+			public const int products_logout_sucessful_notification = 2131034274;
+			
+			// aapt resource value: 0x7f0500a3
+			public const int ratingSuccessfull = 2131034275;
+			
+			// aapt resource value: 0x7f0500a4
+			public const int shareLogoTitle = 2131034276;
 			
 			static String() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

@@ -27,7 +27,7 @@ namespace MurshidApp
             RequestWindowFeature(WindowFeatures.NoTitle);
 		    Window.SetSoftInputMode(SoftInput.AdjustPan);
             base.OnCreate(bundle);
-            SetContentView(Resource.Layout.UpdateUserAccount);
+            SetContentView(Resource.Layout.UpdateAccountLayout);
 
 		    nameEditText = FindViewById<EditText>(Resource.Id.updateFullNameEditText);
 			emailEditText = FindViewById<EditText>(Resource.Id.UpdateUserAccountEmailEditText);
