@@ -75,7 +75,8 @@ namespace com.cybeto.MurshidApp
 			binding.OpenTimeout = timeout;
 			binding.ReceiveTimeout = timeout;
 
-			client = new MurshidServiceClient(binding, new EndpointAddress("https://services.directory.example/MurshidService.svc?wsdl"));
+			// MURSHID_SERVICE_URL points the app at another copy of the service.
+			client = new MurshidServiceClient(binding, new EndpointAddress(Environment.GetEnvironmentVariable("MURSHID_SERVICE_URL") ?? "https://services.directory.example/MurshidService.svc?wsdl"));
 
 			client.ClientCredentials.UserName.UserName = "SERVICE_USERNAME";
 			client.ClientCredentials.UserName.Password = "SERVICE_PASSWORD";
