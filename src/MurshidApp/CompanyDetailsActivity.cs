@@ -132,7 +132,7 @@ namespace MurshidApp
                 // decode the ProfileLogo from the service into bytes then into an image bitmap
                 this.imageBitMap = BitmapFactory.DecodeByteArray(this.globalClass.ProfileData.CompanyLogo, 0, this.globalClass.ProfileData.CompanyLogo.Length);
                 // The logo view is filled only when CompanyLogo is present. Otherwise imageBitMap
-                // stays null, and that null is what the e-mail share on line 594 would pass.
+                // stays null, and the e-mail share sends no image.
                 var imageView = this.FindViewById<ImageView>(Resource.Id.compImage);
 
                 imageView.SetImageBitmap(this.imageBitMap);
@@ -162,67 +162,12 @@ namespace MurshidApp
                     this.phoneNumberButton.TextFormatted = phoneNumberContent;
                 }
 
-                this.phoneNumberButton.Click += (object sender, System.EventArgs e) =>
-                {
-                    // StartActivity returns at once, so the controls are disabled only while this
-                    // handler itself runs. They are not disabled for as long as the dialer stays
-                    // open.
-                    backButton.Enabled = false;
-                    this.ratingbar.Enabled = false;
-                    this.ratingOverlay.Enabled = false;
-                    this.shareButton.Enabled = false;
-                    this.favoritesButton.Enabled = false;
-                    this.phoneNumberButton.Enabled = false;
-                    this.emailButton.Enabled = false;
-                    this.mapButton.Enabled = false;
-
-                    // The number comes from the button text, which holds the PhoneNumber set just
-                    // above. ActionCall places the call directly and needs the CALL_PHONE
-                    // permission.
-                    Intent callIntent = new Intent(Intent.ActionCall, Android.Net.Uri.Parse("tel:" + this.phoneNumberButton.Text));
-                    this.StartActivity(callIntent);                    
-
-                    backButton.Enabled = true;
-                    this.ratingbar.Enabled = true;
-                    this.ratingOverlay.Enabled = true;
-                    this.shareButton.Enabled = true;
-                    this.favoritesButton.Enabled = true;
-                    this.phoneNumberButton.Enabled = true;
-                    this.emailButton.Enabled = true;
-                    this.mapButton.Enabled = true;
-                };
-
                 using (SpannableString emailContent = new SpannableString(this.globalClass.ProfileData.Email))
                 using (var emailUnderline = new UnderlineSpan())
                 {
                     emailContent.SetSpan(new UnderlineSpan(), 0, this.globalClass.ProfileData.Email.Length, 0);
                     this.emailButton.TextFormatted = emailContent;
                 }
-
-                this.emailButton.Click += (object sender, System.EventArgs e) =>
-                {
-                    backButton.Enabled = false;
-                    this.ratingbar.Enabled = false;
-                    this.ratingOverlay.Enabled = false;
-                    this.shareButton.Enabled = false;
-                    this.favoritesButton.Enabled = false;
-                    this.phoneNumberButton.Enabled = false;
-                    this.emailButton.Enabled = false;
-                    this.mapButton.Enabled = false;
-
-                    // The mailto URI has no recipient. Only the localized subject is filled in.
-                    Intent emailIntent = new Intent(Intent.ActionView, Android.Net.Uri.Parse("mailto:?subject=" + this.GetString(Resource.String.CompDetailEmailSubject)));
-                    this.StartActivity(emailIntent);
-
-                    backButton.Enabled = true;
-                    this.ratingbar.Enabled = true;
-                    this.ratingOverlay.Enabled = true;
-                    this.shareButton.Enabled = true;
-                    this.favoritesButton.Enabled = true;
-                    this.phoneNumberButton.Enabled = true;
-                    this.emailButton.Enabled = true;
-                    this.mapButton.Enabled = true;
-                };
 
                 using (SpannableString locationContent = new SpannableString(this.globalClass.ProfileData.EnglishLocation))
                 using (var locationUnderline = new UnderlineSpan())
@@ -231,37 +176,6 @@ namespace MurshidApp
                     this.mapButton.TextFormatted = locationContent;
                 }
 
-                this.mapButton.Click += (object sender, System.EventArgs e) =>
-                {
-                    backButton.Enabled = false;
-                    this.ratingbar.Enabled = false;
-                    this.ratingOverlay.Enabled = false;
-                    this.shareButton.Enabled = false;
-                    this.favoritesButton.Enabled = false;
-                    this.phoneNumberButton.Enabled = false;
-                    this.emailButton.Enabled = false;
-                    this.mapButton.Enabled = false;
-
-                    // MapActivity starts only when a latitude and a longitude are present.
-                    // Otherwise a two-second error is shown and this screen stays open.
-                    if (string.IsNullOrEmpty(this.globalClass.ProfileData.Latitude) || string.IsNullOrWhiteSpace(this.globalClass.ProfileData.Longitude))
-                    {
-                        AndHUD.Shared.ShowError(this, this.GetString(Resource.String.LatLngAlert), MaskType.Black, TimeSpan.FromSeconds(2));
-                    }
-                    else
-                    {
-                        this.StartActivity(typeof(MapActivity));
-                    }
-
-                    backButton.Enabled = true;
-                    this.ratingbar.Enabled = true;
-                    this.ratingOverlay.Enabled = true;
-                    this.shareButton.Enabled = true;
-                    this.favoritesButton.Enabled = true;
-                    this.phoneNumberButton.Enabled = true;
-                    this.emailButton.Enabled = true;
-                    this.mapButton.Enabled = true;
-                };
             }
             else
             {
@@ -286,39 +200,101 @@ namespace MurshidApp
                     this.emailButton.TextFormatted = emailContent;
                 }
 
-                // In the non-English branch only the map button gets a click handler, and it opens
-                // MapActivity without checking the coordinates. The phone and e-mail buttons show
-                // underlined text but have no click action here.
                 using (SpannableString locationContent = new SpannableString(this.globalClass.ProfileData.ArabicLocation))
                 using (var locationUnderline = new UnderlineSpan())
                 {
                     locationContent.SetSpan(new UnderlineSpan(), 0, this.globalClass.ProfileData.ArabicLocation.Length, 0);
                     this.mapButton.TextFormatted = locationContent;
                 }
-
-                this.mapButton.Click += (object sender, System.EventArgs e) =>
-                {
-                    backButton.Enabled = false;
-                    this.ratingbar.Enabled = false;
-                    this.ratingOverlay.Enabled = false;
-                    this.shareButton.Enabled = false;
-                    this.favoritesButton.Enabled = false;
-                    this.phoneNumberButton.Enabled = false;
-                    this.emailButton.Enabled = false;
-                    this.mapButton.Enabled = false;
-
-                    this.StartActivity(typeof(MapActivity));
-
-                    backButton.Enabled = true;
-                    this.ratingbar.Enabled = true;
-                    this.ratingOverlay.Enabled = true;
-                    this.shareButton.Enabled = true;
-                    this.favoritesButton.Enabled = true;
-                    this.phoneNumberButton.Enabled = true;
-                    this.emailButton.Enabled = true;
-                    this.mapButton.Enabled = true;
-                };
             }
+
+            // The same three actions in both languages.
+            this.phoneNumberButton.Click += (object sender, System.EventArgs e) =>
+            {
+                // StartActivity returns at once, so the controls are disabled only while this
+                // handler itself runs. They are not disabled for as long as the dialer stays
+                // open.
+                backButton.Enabled = false;
+                this.ratingbar.Enabled = false;
+                this.ratingOverlay.Enabled = false;
+                this.shareButton.Enabled = false;
+                this.favoritesButton.Enabled = false;
+                this.phoneNumberButton.Enabled = false;
+                this.emailButton.Enabled = false;
+                this.mapButton.Enabled = false;
+
+                // The number comes from the button text, which holds the PhoneNumber set just
+                // above. ActionCall places the call directly and needs the CALL_PHONE
+                // permission.
+                Intent callIntent = new Intent(Intent.ActionCall, Android.Net.Uri.Parse("tel:" + this.phoneNumberButton.Text));
+                this.StartActivity(callIntent);                    
+
+                backButton.Enabled = true;
+                this.ratingbar.Enabled = true;
+                this.ratingOverlay.Enabled = true;
+                this.shareButton.Enabled = true;
+                this.favoritesButton.Enabled = true;
+                this.phoneNumberButton.Enabled = true;
+                this.emailButton.Enabled = true;
+                this.mapButton.Enabled = true;
+            };
+
+            this.emailButton.Click += (object sender, System.EventArgs e) =>
+            {
+                backButton.Enabled = false;
+                this.ratingbar.Enabled = false;
+                this.ratingOverlay.Enabled = false;
+                this.shareButton.Enabled = false;
+                this.favoritesButton.Enabled = false;
+                this.phoneNumberButton.Enabled = false;
+                this.emailButton.Enabled = false;
+                this.mapButton.Enabled = false;
+
+                // The mailto URI has no recipient. Only the localized subject is filled in.
+                Intent emailIntent = new Intent(Intent.ActionView, Android.Net.Uri.Parse("mailto:?subject=" + this.GetString(Resource.String.CompDetailEmailSubject)));
+                this.StartActivity(emailIntent);
+
+                backButton.Enabled = true;
+                this.ratingbar.Enabled = true;
+                this.ratingOverlay.Enabled = true;
+                this.shareButton.Enabled = true;
+                this.favoritesButton.Enabled = true;
+                this.phoneNumberButton.Enabled = true;
+                this.emailButton.Enabled = true;
+                this.mapButton.Enabled = true;
+            };
+
+            this.mapButton.Click += (object sender, System.EventArgs e) =>
+            {
+                backButton.Enabled = false;
+                this.ratingbar.Enabled = false;
+                this.ratingOverlay.Enabled = false;
+                this.shareButton.Enabled = false;
+                this.favoritesButton.Enabled = false;
+                this.phoneNumberButton.Enabled = false;
+                this.emailButton.Enabled = false;
+                this.mapButton.Enabled = false;
+
+                // MapActivity starts only when a latitude and a longitude are present.
+                // Otherwise a two-second error is shown and this screen stays open.
+                if (string.IsNullOrEmpty(this.globalClass.ProfileData.Latitude) || string.IsNullOrWhiteSpace(this.globalClass.ProfileData.Longitude))
+                {
+                    AndHUD.Shared.ShowError(this, this.GetString(Resource.String.LatLngAlert), MaskType.Black, TimeSpan.FromSeconds(2));
+                }
+                else
+                {
+                    this.StartActivity(typeof(MapActivity));
+                }
+
+                backButton.Enabled = true;
+                this.ratingbar.Enabled = true;
+                this.ratingOverlay.Enabled = true;
+                this.shareButton.Enabled = true;
+                this.favoritesButton.Enabled = true;
+                this.phoneNumberButton.Enabled = true;
+                this.emailButton.Enabled = true;
+                this.mapButton.Enabled = true;
+            };
 
             // StepSize 1 limits the bar to whole stars. IsIndicator true blocks touch input until
             // a login is confirmed below. The bar starts at 0 until the user's stored rating
@@ -669,11 +645,16 @@ namespace MurshidApp
 
                 emailImageButton.Click += (object sender, System.EventArgs e) =>
                 {
-                    // Save The image
-                    var path = MediaStore.Images.Media.InsertImage(this.ContentResolver, this.imageBitMap, "FenratroEmailImage", null);
+                    // A company with no logo has no image to save, and the mail goes without one.
+                    Android.Net.Uri uri = null;
+                    if (this.imageBitMap != null)
+                    {
+                        // Save The image
+                        var path = MediaStore.Images.Media.InsertImage(this.ContentResolver, this.imageBitMap, "FenratroEmailImage", null);
 
-                    // Get URI from path from the inseted image
-                    var uri = Android.Net.Uri.Parse(path);
+                        // Get URI from path from the inseted image
+                        uri = Android.Net.Uri.Parse(path);
+                    }
 
                     // Open intent to send to email
                     var intent = new Intent(Android.Content.Intent.ActionSend);
@@ -683,7 +664,8 @@ namespace MurshidApp
 
                     // The image travels as a stream URI, so the receiving app reads it through the
                     // ContentResolver instead of from a file path.
-                    intent.PutExtra(Android.Content.Intent.ExtraStream, uri);
+                    if (uri != null)
+                        intent.PutExtra(Android.Content.Intent.ExtraStream, uri);
                     intent.PutExtra(Intent.ExtraSubject, this.GetString(Resource.String.logoFormatText));
                     intent.PutExtra(Intent.ExtraText, this.globalClass.ProfileData.CompanyName);
                     intent.SetType("image/png");

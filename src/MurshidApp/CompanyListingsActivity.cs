@@ -146,6 +146,7 @@ namespace MurshidApp
             menuEnglishLanguageButton.Click += (object sender, EventArgs e) => {
                 menuEnglishLanguageButton.SetTextColor(Color.ParseColor("#0c6593"));
                 menuArabicLanguageButton.SetTextColor(Color.DimGray);
+                prefs.Edit().PutString("language", "english").Commit();
 
                 var currLang = this.Resources.Configuration.Locale;
                 var locale = new Locale("en");
@@ -167,6 +168,7 @@ namespace MurshidApp
             {
                 menuEnglishLanguageButton.SetTextColor(Color.DimGray);
                 menuArabicLanguageButton.SetTextColor(Color.ParseColor("#0c6593"));
+                prefs.Edit().PutString("language", "arabic").Commit();
 
                 var currLang = this.Resources.Configuration.Locale;
                 var locale = new Locale("ar_OM");

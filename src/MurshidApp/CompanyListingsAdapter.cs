@@ -28,6 +28,7 @@ namespace MurshidApp
 		ViewHolder holder;
 		List<ProfileData> originalDataList;
 		SearchCompanyProfilesCompletedEventArgs searchForCompanyTask;
+		EventHandler searchLoadMoreHandler;
 
 		public CompanyListingsAdapter (CompanyListingsActivity context, List<ProfileData> profileDataList)
 		{
@@ -179,9 +180,11 @@ namespace MurshidApp
 					}
 				}
 
-				// A new handler is attached on every call and none is removed, so earlier handlers
-				// keep firing with their own filter and list.
-				context.searchLoadMoreButton.Click += async delegate {
+				// Only the latest search's handler stays attached, so a click loads the next page of
+				// the current search alone.
+				if (searchLoadMoreHandler != null)
+					context.searchLoadMoreButton.Click -= searchLoadMoreHandler;
+				searchLoadMoreHandler = async delegate {
 
 					context.menuButton.Enabled = false;
 					context.listView.Enabled = false;
@@ -189,7 +192,7 @@ namespace MurshidApp
 					context.searchButton.Enabled = false;
 
 					// Offset is page times 10, e.g. page 1 gives offset 10. The page counter is
-					// not raised here, so each click asks for the same offset.
+					// raised after each page that brings results.
 					searchForCompanyTask = await context._globalClass.client.SearchCompanyProfilesAsyncTask(filter, context._globalClass.searchPageNumber * 10, 10);
 
 					if (searchForCompanyTask.Result.Count() != 0)
@@ -215,28 +218,27 @@ namespace MurshidApp
 								});
 						}
 
-						// filtered is this same list after a first-page search, so AddRange
-						// appends the list to itself and doubles the items already added.
-						this._profileDataList.AddRange(filtered);
-						context._globalClass.ProfileDataList.AddRange(filtered);
+						// filtered is the shown list and the shared list since the first page, so
+						// adding to it is all that is needed.
+						context._globalClass.searchPageNumber += 1;
 
 						NotifyDataSetChanged();
 							
 						AndHUD.Shared.Dismiss(context);
-
-						context.menuButton.Enabled = true;
-						context.listView.Enabled = true;
-						context.listingsSearchBarEditText.Enabled = true;
-						context.searchButton.Enabled = true;
 					}
 					else
 					{
-						// With no results the controls disabled above stay disabled.
 						AndHUD.Shared.ShowError(context, 			
 							context.GetString(Resource.String.no_results_text),
 							MaskType.Black, TimeSpan.FromSeconds(2));
 					}
+
+					context.menuButton.Enabled = true;
+					context.listView.Enabled = true;
+					context.listingsSearchBarEditText.Enabled = true;
+					context.searchButton.Enabled = true;
 				};
+				context.searchLoadMoreButton.Click += searchLoadMoreHandler;
 			}
 			else
 			{

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Android.App;
 using Android.Content;
 using Android.OS;
@@ -86,10 +87,11 @@ namespace MurshidApp
 								ResetKey = result.Result.ResetKey,
 								Email = result.Result.EmailAddress,
 								Name = result.Result.Name,
-								UserTypeId = result.Result.UserTypeId
+								UserTypeId = result.Result.UserTypeId,
+								PhoneNumber = result.Result.PhoneNumbers?.Where (p => p.IsPrimary).Select (p => p.PhoneNumber1).FirstOrDefault ()
 							};
 
-							if (CallingActivity.ShortClassName != null && CallingActivity.ShortClassName == "entrulinkapp.MainActivity") {
+							if (CallingActivity != null && CallingActivity.ShortClassName == "entrulinkapp.MainActivity") {
 								var intent = new Intent (this, typeof(MainActivity));
 								intent.PutExtra ("menuName", globalClass.UserData.Name);
 								intent.PutExtra ("menuEmail", globalClass.UserData.Email);

@@ -221,6 +221,7 @@ namespace MurshidApp
 					// CompanyListingsActivity never sees profiles from an earlier search mixed
 					// with the new ones.
 					globalClass.ProfileDataList = new List<ProfileData>();
+					globalClass.pageNumber = 0;
 					globalClass.CategoryName = categorySpinner.Text;
 					globalClass.BusinessTypeName = businessTypeSpinner.Text;
 					globalClass.LocationName = locationSpinner.Text;

@@ -89,6 +89,11 @@ namespace MurshidApp
 					var ev = await globalClass.client.AddUpdateUserAsyncTask(user);
 					if (ev.Result)
 					{
+						// The menus re-read the shared user data when they resume.
+						globalClass.UserData.Name = nameEditText.Text;
+						globalClass.UserData.Email = emailEditText.Text;
+						if (!string.IsNullOrEmpty(phoneNumberEditText.Text))
+							globalClass.UserData.PhoneNumber = phoneNumberEditText.Text;
 						AndroidHUD.AndHUD.Shared.ShowSuccess(this, Resources.GetString(Resource.String.YourAccountHasBeenUpdated), AndroidHUD.MaskType.Black,
 						 TimeSpan.FromSeconds(2));
 						Finish();

@@ -188,7 +188,7 @@ namespace ConsoleDevice
 			if (intent.Package != null) parts.Add ("package=" + intent.Package);
 			foreach (var extra in intent.Extras)
 				parts.Add (extra.Key.Replace ("android.intent.extra.", "") + "=" + (extra.Value is Intent inner ? "[" + Describe (inner) + "]" : extra.Value));
-			return string.Join (" ", parts);
+			return string.Join (" ", parts).Replace ("\n", "\\n");
 		}
 
 		static void Print (StringBuilder text, View view, int depth)
