@@ -4,6 +4,10 @@
 # certificate in .cert/ when none is there and point the app and the service at each other.
 set -euo pipefail
 cd "$(dirname "$0")"
+export DOTNET_CLI_TELEMETRY_OPTOUT=1 DOTNET_NOLOGO=1
+case "${1:-}" in start|test) ;; *) echo "usage: ./run.sh start | test" >&2; exit 2 ;; esac
+# Built first: the settings below would send NuGet's requests to the service stand-in too.
+dotnet build Murshid.slnx -v q -nologo >&2
 mkdir -p .cert
 if [ ! -f .cert/localhost.crt ]; then
   openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj /CN=localhost \
@@ -17,11 +21,9 @@ export ASPNETCORE_URLS="https://localhost:5443;http://localhost:5080"
 export MURSHID_SERVICE_URL="https://localhost:5443/MurshidService.svc"
 export http_proxy="http://localhost:5080"
 unset https_proxy HTTPS_PROXY no_proxy NO_PROXY
-export DOTNET_CLI_TELEMETRY_OPTOUT=1 DOTNET_NOLOGO=1
 
 case "${1:-}" in
 start)
-  dotnet build Murshid.slnx -v q -nologo >&2
   dotnet stubs/Service/bin/Debug/net10.0/Service.dll >/dev/null &
   service=$!
   trap 'kill $service 2>/dev/null' EXIT
@@ -29,10 +31,6 @@ start)
   dotnet stubs/Device/bin/Debug/net10.0/Device.dll
   ;;
 test)
-  dotnet test tests/Murshid.Tests -nologo
-  ;;
-*)
-  echo "usage: ./run.sh start | test" >&2
-  exit 2
+  dotnet test tests/Murshid.Tests --no-build -nologo
   ;;
 esac

@@ -1,0 +1,116 @@
+// The rules and error paths that the jobs rest on, through the console device.
+using Xunit;
+
+namespace Murshid.Tests
+{
+	public class Rules : DeviceTest
+	{
+		[Fact]
+		public void LoginNeedsBothFieldsAndRightCredentials ()
+		{
+			Start ();
+			Do ("tap MenuButton", "tap FavoritesTextView", "tap loginButton");
+			Assert.Contains ("HUD error: Enter your e-mail and password.", Screen);
+			Do ("type userNameEditText sara@example.com", "type passwordEditText wrong", "tap loginButton");
+			Assert.Contains ("HUD error: Wrong e-mail or password.", Screen);
+			Assert.False (App.userIsLoggedIn);
+		}
+
+		[Fact]
+		public void MismatchedPasswordsAreRefusedOnRegistrationResetAndUpdate ()
+		{
+			Start ();
+			Do ("tap MenuButton", "tap FavoritesTextView", "tap registerButton", "type registrationNameEditText Nour", "type registrationEmailEditText nour@example.com",
+				"type registrationPasswordEditText a", "type registrationPasswordConfirmationEditText b", "type registrationResetKeyEditText k", "tap registrationRegisterButton");
+			Assert.Contains ("HUD error: The passwords do not match.", Screen);
+			Do ("back", "tap forgotPasswordTextView", "type emailAddress sara@example.com", "type resetKey blue", "tap submitButton",
+				"type newPassword a", "type confirmNewPassword b", "tap resetButton");
+			Assert.Contains ("HUD error: The new passwords do not match.", Screen);
+			Do ("back", "type userNameEditText sara@example.com", "type passwordEditText sara123", "tap loginButton",
+				"tap MenuButton", "tap EditButton", "type UpdateUserAccountPassEditText a", "type updateUserAccountConfirmPassEditText b", "tap updateUserAccountPageButton");
+			Assert.Contains ("HUD error: The passwords do not match.", Screen);
+			Assert.StartsWith ("[UpdateUserAccountActivity]", Screen);
+		}
+
+		[Fact]
+		public void AWrongResetKeyKeepsTheForm ()
+		{
+			Start ();
+			Do ("tap MenuButton", "tap FavoritesTextView", "tap forgotPasswordTextView", "type emailAddress sara@example.com", "type resetKey green", "tap submitButton");
+			Assert.Contains ("HUD error: The e-mail and reset key do not match.", Screen);
+			Assert.Contains ("#resetKey", Screen);
+		}
+
+		[Fact]
+		public void ASearchWithNoResultsStaysHome ()
+		{
+			Start ();
+			Do ("tap CategorySpinner", "pick CategoryListView 3", "tap LocationSpinner", "pick LocationListView 3", "tap SearchButton");
+			Assert.StartsWith ("[MainActivity]", Screen);
+			Assert.Contains ("HUD error: No companies match your search.", Screen);
+		}
+
+		[Fact]
+		public void AFavouriteAlreadyThereIsNotAddedTwice ()
+		{
+			Start ();
+			LogIn ("sara@example.com", "sara123");
+			OpenDetails (0);
+			Do ("tap favBtn");
+			Assert.Contains ("HUD error: This company is already in your favourites.", Screen);
+		}
+
+		[Fact]
+		public void SignedOutRatingAndFavouritesOpenTheLogin ()
+		{
+			Start ();
+			OpenDetails (0);
+			Assert.Contains ("rating 0/5 (indicator)", Do ("rate companyRatingBar 4"));
+			Assert.StartsWith ("[LoginActivity]", Do ("tap company_rating_overlay"));
+			Assert.StartsWith ("[LoginActivity]", Do ("back", "tap favBtn"));
+		}
+
+		[Fact]
+		public void ACompanyWithoutCoordinatesHasNoMap ()
+		{
+			Start ();
+			OpenDetails (5);
+			Assert.Contains ("#CompanyNameText \"Dhofar Kitchen\"", Screen);
+			Do ("tap mapButton");
+			Assert.StartsWith ("[CompanyDetailsActivity]", Screen);
+			Assert.Contains ("HUD error: This company has no location on the map.", Screen);
+		}
+
+		[Fact]
+		public void ACompanyWithoutALogoIsMailedWithoutAnImage ()
+		{
+			Start ();
+			OpenDetails (7);
+			Assert.Contains ("#CompanyNameText \"Frankincense Cafe\"", Screen);
+			Do ("tap shareBtn", "tap emailImageButton");
+			Assert.Contains ("sent to another app: android.intent.action.SEND type=image/png SUBJECT=Found on Murshid, the company directory: TEXT=Frankincense Cafe", Screen);
+		}
+
+		[Fact]
+		public void LoginOnTheScreenAPasswordResetOpensSignsIn ()
+		{
+			Start ();
+			Do ("tap MenuButton", "tap FavoritesTextView", "tap forgotPasswordTextView", "type emailAddress sara@example.com", "type resetKey blue", "tap submitButton",
+				"type newPassword new1", "type confirmNewPassword new1", "tap resetButton",
+				"type userNameEditText sara@example.com", "type passwordEditText new1", "tap loginButton");
+			Assert.True (App.userIsLoggedIn);
+		}
+
+		[Fact]
+		public void NoConnectionShowsTheErrorAndATapRetries ()
+		{
+			StopService ();
+			Start ();
+			Assert.Contains ("HUD error: No internet connection. Tap to try again.", Screen);
+			Service = MurshidService.ServiceHost.Create (new string [0]);
+			Service.StartAsync ().Wait ();
+			Do ("tap hud", "tap CategorySpinner");
+			Assert.Contains ("\"Restaurants\"", Screen);
+		}
+	}
+}
