@@ -95,10 +95,11 @@ namespace Murshid.Tests
 		public void SearchByNamePagesOnceThenClearingRestoresTheListing ()
 		{
 			Start ();
-			Do ("tap SearchButton", "type listings_SearchEditText a", "tap listings_SearchButton");
+			Do ("tap SearchButton", "type listings_SearchEditText e", "tap listings_SearchButton", "type listings_SearchEditText a", "tap listings_SearchButton");
 			var listings = (CompanyListingsActivity)Device.Top;
 			Assert.Equal (10, listings.listView.Adapter.Count);
 			Do ("tap Load_more");
+			Assert.Equal (2, App.searchPageNumber);
 			var names = App.ProfileDataList.Select (p => p.CompanyName).ToList ();
 			Assert.Equal (15, listings.listView.Adapter.Count);
 			Assert.Equal (15, names.Distinct ().Count ());
@@ -197,7 +198,10 @@ namespace Murshid.Tests
 			Do ("tap MenuButton", "tap MenuArabicLanguageButton");
 			Assert.Contains ("#SearchButton \"بحث\"", Screen);
 			Assert.Contains ("\"مطاعم\"", Do ("tap CategorySpinner"));
-			Do ("pick CategoryListView 1", "tap SearchButton", "tap menuButton", "tap profilemMenu_EnglishLanguageButton");
+			Do ("pick CategoryListView 1", "tap SearchButton", "pick listView1 0", "tap phoneNumberButton");
+			Assert.Contains ("#mapButton \"مسقط\"", Screen);
+			Assert.Contains ("sent to another app: android.intent.action.CALL data=tel:+968 2460 1007", Screen);
+			Do ("back", "tap menuButton", "tap profilemMenu_EnglishLanguageButton");
 			Assert.StartsWith ("[MainActivity]", Screen);
 			Assert.Contains ("#SearchButton \"Search\"", Screen);
 		}

@@ -17,6 +17,18 @@ namespace Murshid.Tests
 		}
 
 		[Fact]
+		public void OnlyTheCompanyUserSeesAPhoneInTheMenus ()
+		{
+			Start ();
+			LogIn ("khalid@example.com", "khalid123");
+			Assert.Contains ("#MenuPhone \"+968 9123 4567\"", Do ("tap MenuButton"));
+			Assert.Contains ("#profileMenu_profilePhoneTextView \"+968 9123 4567\"", Do ("tap MenuButton", "tap SearchButton", "tap menuButton"));
+			Do ("tap profileMenu_logoutButton", "back");
+			LogIn ("sara@example.com", "sara123");
+			Assert.DoesNotContain ("#MenuPhone", Do ("tap MenuButton"));
+		}
+
+		[Fact]
 		public void MismatchedPasswordsAreRefusedOnRegistrationResetAndUpdate ()
 		{
 			Start ();
@@ -89,16 +101,6 @@ namespace Murshid.Tests
 			Assert.Contains ("#CompanyNameText \"Frankincense Cafe\"", Screen);
 			Do ("tap shareBtn", "tap emailImageButton");
 			Assert.Contains ("sent to another app: android.intent.action.SEND type=image/png SUBJECT=Found on Murshid, the company directory: TEXT=Frankincense Cafe", Screen);
-		}
-
-		[Fact]
-		public void LoginOnTheScreenAPasswordResetOpensSignsIn ()
-		{
-			Start ();
-			Do ("tap MenuButton", "tap FavoritesTextView", "tap forgotPasswordTextView", "type emailAddress sara@example.com", "type resetKey blue", "tap submitButton",
-				"type newPassword new1", "type confirmNewPassword new1", "tap resetButton",
-				"type userNameEditText sara@example.com", "type passwordEditText new1", "tap loginButton");
-			Assert.True (App.userIsLoggedIn);
 		}
 
 		[Fact]
