@@ -80,7 +80,6 @@ namespace Android.App
 		public T FindViewById<T> (int id) where T : View => (T)Content?.FindViewById (id);
 		public View FindViewById (int id) => Content?.FindViewById (id);
 
-		public override void StartActivity (Intent intent) => Host.Start (intent, null, -1);
 		public void StartActivityForResult (Intent intent, int requestCode) => Host.Start (intent, this, requestCode);
 
 		public void SetResult (Result resultCode, Intent data)
@@ -148,9 +147,6 @@ namespace Android.App
 
 	public class Fragment : Java.Lang.Object
 	{
-		public Fragment () { }
-		public Fragment (Context context, Android.Util.IAttributeSet attrs) { }
-
 		/// <summary>What the fragment shows in its place in the layout.</summary>
 		protected internal virtual View OnCreateView (Context context) => new View (context);
 

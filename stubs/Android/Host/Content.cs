@@ -30,7 +30,7 @@ namespace Android.Content
 		};
 
 		public void StartActivity (Type type) => StartActivity (new Intent (this, type));
-		public virtual void StartActivity (Intent intent) => Host.Start (intent, null, -1);
+		public void StartActivity (Intent intent) => Host.Start (intent, null, -1);
 	}
 
 	public class ContextWrapper : Context { }

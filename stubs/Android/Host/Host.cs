@@ -24,13 +24,8 @@ namespace Android.App
 		readonly object gate = new ();
 		int pending;
 		public Exception Crash;
-		public readonly Thread Thread;
 
-		public UiThread ()
-		{
-			Thread = new Thread (Loop) { IsBackground = true, Name = "main" };
-			Thread.Start ();
-		}
+		public UiThread () => new Thread (Loop) { IsBackground = true, Name = "main" }.Start ();
 
 		void Loop ()
 		{
@@ -50,14 +45,6 @@ namespace Android.App
 		{
 			Interlocked.Increment (ref pending);
 			queue.Add ((d, state));
-		}
-
-		public override void Send (SendOrPostCallback d, object state)
-		{
-			if (Thread.CurrentThread == Thread)
-				d (state);
-			else
-				Post (d, state);
 		}
 
 		public override SynchronizationContext CreateCopy () => this;

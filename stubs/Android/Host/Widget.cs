@@ -38,11 +38,6 @@ namespace Android.Widget
 		public FrameLayout (Context context, IAttributeSet attrs) : base (context, attrs) { }
 	}
 
-	public class ScrollView : FrameLayout
-	{
-		public ScrollView (Context context, IAttributeSet attrs) : base (context, attrs) { }
-	}
-
 	public class TextView : View
 	{
 		string text = "";
