@@ -250,8 +250,8 @@ namespace MurshidApp
                 this.emailButton.Enabled = false;
                 this.mapButton.Enabled = false;
 
-                // The mailto URI has no recipient. Only the localized subject is filled in.
-                Intent emailIntent = new Intent(Intent.ActionView, Android.Net.Uri.Parse("mailto:?subject=" + this.GetString(Resource.String.CompDetailEmailSubject)));
+                // The mailto URI goes to the company's address, with the localized subject.
+                Intent emailIntent = new Intent(Intent.ActionView, Android.Net.Uri.Parse("mailto:" + this.globalClass.ProfileData.Email + "?subject=" + this.GetString(Resource.String.CompDetailEmailSubject)));
                 this.StartActivity(emailIntent);
 
                 backButton.Enabled = true;

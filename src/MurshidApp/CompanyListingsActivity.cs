@@ -317,10 +317,7 @@ namespace MurshidApp
                 // the search results
                 _globalClass.searchPageNumber = 0;
                 listView.RemoveFooterView (loadMoreButton);
-
-                if (listAdapter.Count == 10) {
-                    listView.AddFooterView (searchLoadMoreButton);
-                }
+                listView.RemoveFooterView (searchLoadMoreButton);
 
                 listAdapter.FilterCompanyProfiles (listingsSearchBarEditText.Text);
                 menuButton.Enabled = true;

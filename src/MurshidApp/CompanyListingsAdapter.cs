@@ -98,7 +98,7 @@ namespace MurshidApp
 			holder._RatingBar.Rating = (float)item.Rating;
 
 
-			// With no logo the recycled ImageView keeps whatever bitmap the earlier row set.
+			// With no logo the recycled ImageView is cleared, so no earlier row's bitmap stays.
 			if (item.CompanyLogo != null)
 			{
 				// Decodes the full byte array each time the row is drawn.
@@ -106,6 +106,8 @@ namespace MurshidApp
 
 				holder.Logo.SetImageBitmap(imageBitmap);
 			}
+			else
+				holder.Logo.SetImageBitmap(null);
 				
 			return convertView;
 		}
@@ -124,9 +126,11 @@ namespace MurshidApp
 		/// </summary>
 		public async void FilterCompanyProfiles (string filter)
 		{
-			// Saves a reference, not a copy, so later in-place additions to the current list also
-			// reach this saved list.
-			originalDataList = this._profileDataList;
+			// Saves the listing shown before the first search, once, so clearing after several
+			// searches restores it. A reference, not a copy, so later in-place additions to the
+			// listing also reach this saved list.
+			if (originalDataList.Count == 0)
+				originalDataList = this._profileDataList;
 
 			if (context._globalClass.IsReachable() == true)
 			{
@@ -162,6 +166,7 @@ namespace MurshidApp
 									Latitude = data.Latitude,
 									Longitude = data.Longitude,
 									Rating = (decimal)data.Rating,
+									CompanyLogo = data.CompanyLogo,
 								});
 						}
 
@@ -171,6 +176,10 @@ namespace MurshidApp
 						context._globalClass.ProfileDataList = filtered;
 
 						NotifyDataSetChanged();
+
+						// Pages hold 10 items, so load-more is offered when this first page is full.
+						if (filtered.Count == 10)
+							context.listView.AddFooterView(context.searchLoadMoreButton);
 
 						AndHUD.Shared.Dismiss(context);
 					}
@@ -215,6 +224,7 @@ namespace MurshidApp
 									Latitude = data.Latitude,
 									Longitude = data.Longitude,
 									Rating = (decimal)data.Rating,
+									CompanyLogo = data.CompanyLogo,
 								});
 						}
 

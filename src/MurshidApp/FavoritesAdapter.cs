@@ -58,6 +58,8 @@ namespace MurshidApp
             public ImageView Logo { get; set; }
             public TextView Name { get; set; }
             public CheckBox CheckBo { get; set; }
+            public EventHandler EditHandler { get; set; }
+            public EventHandler<CompoundButton.CheckedChangeEventArgs> CheckHandler { get; set; }
         }
 
         public override View GetView(int position, View convertView, ViewGroup parent)
@@ -88,7 +90,9 @@ namespace MurshidApp
             }
 
             bool favoritesEditOptionsIsShown = false;
-            context.favoritesEditButton.Click += (s, e) =>
+            // The row's earlier handlers are detached, so each row keeps one of each.
+            context.favoritesEditButton.Click -= holder.EditHandler;
+            context.favoritesEditButton.Click += holder.EditHandler = (s, e) =>
             {
                 if (favoritesEditOptionsIsShown == false)
                 {
@@ -110,10 +114,12 @@ namespace MurshidApp
             checkBoxState.Insert(position, false);
           
                
-            holder.CheckBo.CheckedChange += (sender, e) =>
+            // A box's delete handler is detached when it is unchecked and after its delete, so
+            // each checked favourite is deleted once.
+            EventHandler handler = null;
+            holder.CheckBo.CheckedChange -= holder.CheckHandler;
+            holder.CheckBo.CheckedChange += holder.CheckHandler = (sender, e) =>
             {
-                EventHandler handler = null;
-
                 if (e.IsChecked == true)
                 {
                     checkBoxState.Insert(position, true);
@@ -137,6 +143,7 @@ namespace MurshidApp
                                 if (results.Result == true)
                                 {
                                     _favoritesDataList.Remove(favoritesViewModel);
+                                    context.deleteButton.Click -= handler;
 
                                     holder.CheckBo.Checked = false;
                                     NotifyDataSetChanged();
@@ -160,6 +167,7 @@ namespace MurshidApp
                 else
                 {
                     checkBoxState.Insert(position, false);
+                    context.deleteButton.Click -= handler;
                 }
             };
             holder.CheckBo.Checked = checkBoxState[position];

@@ -92,13 +92,19 @@ namespace Murshid.Tests
 		}
 
 		[Fact]
-		public void SearchByNamePagesOnceThenClearingRestoresTheListing ()
+		public void SearchByNameFromAShortListingPagesOnceThenClearingRestoresTheListing ()
 		{
 			Start ();
-			Do ("tap SearchButton", "type listings_SearchEditText e", "tap listings_SearchButton", "type listings_SearchEditText a", "tap listings_SearchButton");
+			Do ("tap CategorySpinner", "pick CategoryListView 2", "tap SearchButton", "type listings_SearchEditText e", "tap listings_SearchButton");
+			Assert.Single (Screen.Split ("Button \"Load more\"").Skip (1));
+			Do ("type listings_SearchEditText Frank", "tap listings_SearchButton");
+			Assert.Contains ("image none\n            LinearLayout\n              TextView #businessNameListingTextView \"Frankincense Cafe\"", Screen);
+			Assert.DoesNotContain ("Load more", Screen);
+			Do ("type listings_SearchEditText a", "tap listings_SearchButton");
 			var listings = (CompanyListingsActivity)Device.Top;
 			Assert.Equal (10, listings.listView.Adapter.Count);
-			Do ("tap Load_more");
+			Assert.Contains ("image 16x16\n            LinearLayout\n              TextView #businessNameListingTextView \"Al Bahar Restaurant\"", Screen);
+			Assert.Single (Do ("tap Load_more").Split ("Button \"Load more\"").Skip (1));
 			Assert.Equal (2, App.searchPageNumber);
 			var names = App.ProfileDataList.Select (p => p.CompanyName).ToList ();
 			Assert.Equal (15, listings.listView.Adapter.Count);
@@ -108,8 +114,7 @@ namespace Murshid.Tests
 			Assert.Contains ("HUD error: No more results.", Screen);
 			Assert.True (listings.searchButton.Enabled && listings.listView.Enabled);
 			Do ("type listings_SearchEditText");
-			Assert.Equal (10, listings.listView.Adapter.Count);
-			Assert.Contains ("\"Exotic Spice House\"", Screen);
+			Assert.Equal (new [] { "Nizwa Code Labs", "Oman Cloud Systems" }, App.ProfileDataList.Select (p => p.CompanyName));
 		}
 
 		[Fact]
@@ -121,7 +126,7 @@ namespace Murshid.Tests
 			Do ("tap phoneNumberButton");
 			Assert.Contains ("sent to another app: android.intent.action.CALL data=tel:+968 2460 1007", Screen);
 			Do ("tap emailButton");
-			Assert.Contains ("android.intent.action.VIEW data=mailto:?subject=Enquiry from Murshid", Screen);
+			Assert.Contains ("android.intent.action.VIEW data=mailto:harbour.fish.market@example.com?subject=Enquiry from Murshid", Screen);
 			Do ("tap mapButton");
 			Assert.Contains ("marker \"Harbour Fish Market\" at (23.595, 58.3899); camera on (23.595, 58.3899) zoom 15", Screen);
 		}
@@ -150,9 +155,12 @@ namespace Murshid.Tests
 			Assert.Contains ("#businessName \"Harbour Fish Market\"", Screen);
 			Do ("pick favoritesListView 0");
 			Assert.Contains ("#CompanyNameText \"Harbour Fish Market\"", Screen);
-			Do ("back", "tap favoritesEditButton", "tap favoritesListView 0 myCheckBox", "tap Delete_selected");
+			Do ("back", "tap favoritesEditButton", "tap favoritesListView 1 myCheckBox", "tap favoritesListView 1 myCheckBox", "tap favoritesListView 0 myCheckBox", "tap Delete_selected");
 			Assert.DoesNotContain ("Harbour Fish Market", Screen);
 			Assert.Contains ("#businessName \"Cedar Grill\"", Screen);
+			Do ("tap favoritesEditButton", "tap favoritesListView 0 myCheckBox", "tap Delete_selected");
+			Assert.DoesNotContain ("businessName", Screen);
+			Assert.DoesNotContain ("HUD", Screen);
 		}
 
 		[Fact]

@@ -111,12 +111,16 @@ namespace ConsoleDevice
 			case "tap" when words.Length == 4:
 				var list = Find<ListView> (root, words [1]);
 				int row = int.Parse (words [2]);
+				if (list == null)
+					return "no such view on the screen";
 				if (row >= list.Rows.Count)
 					return $"list {words [1]} has no row {row}";
 				return Touch (Find<View> (list.Rows [row], words [3]), v => v.Touch ());
 			case "pick" when words.Length == 3:
 				var picked = Find<ListView> (root, words [1]);
 				int position = int.Parse (words [2]);
+				if (picked == null)
+					return "no such view on the screen";
 				if (position >= picked.Rows.Count)
 					return $"list {words [1]} has no row {position}";
 				return Touch (picked, l => l.ClickItem (position, l.Rows [position]));
