@@ -336,15 +336,15 @@ namespace MurshidApp
 		}
 
 		/// <summary>
-		/// Restores the list saved by the last search, setting the shared list and the adapter to
-		/// that same object.
+		/// Restores the list saved by the first search. The shared list gets a copy of it, so load
+		/// more, which adds to both lists, adds each profile once.
 		/// </summary>
 		public void ReloadOriginalCompanyProfiles ()
 		{
 			AndHUD.Shared.Show (context, context.GetString (Resource.String.magenta_loading_text), -1, timeout: null, maskType: MaskType.Clear);
 
-			this.context._globalClass.ProfileDataList = this.originalDataList;
-			this._profileDataList = this.context._globalClass.ProfileDataList;
+			this.context._globalClass.ProfileDataList = this.originalDataList.ToList();
+			this._profileDataList = this.originalDataList;
 
 			this.NotifyDataSetChanged ();
 

@@ -84,7 +84,7 @@ namespace Murshid.Tests
 			var adapter = (CompanyListingsAdapter)((CompanyListingsActivity)Device.Top).listView.Adapter;
 			Assert.Equal (new [] { "Harbour Fish Market", "Indigo Curry House", "Cedar Grill", "Al Bahar Restaurant", "Bait Al Luban", "Dhofar Kitchen",
 				"Exotic Spice House", "Frankincense Cafe", "Golden Dates Diner", "Jabal Akhdar Terrace" }, adapter.GetProfileDataList.Select (p => p.CompanyName));
-			Do ("tap Load_more");
+			Do ("type listings_SearchEditText Cedar", "tap listings_SearchButton", "type listings_SearchEditText", "tap Load_more");
 			Assert.Equal (new [] { "Khareef Garden", "Lulu Shawarma", "Mutrah Corniche Bistro" }, adapter.GetProfileDataList.Skip (10).Select (p => p.CompanyName));
 
 			Do ("back", "tap SearchButton", "tap Load_more");
