@@ -112,7 +112,7 @@ namespace ConsoleDevice
 				var list = Find<ListView> (root, words [1]);
 				int row = int.Parse (words [2]);
 				if (list == null)
-					return "no such view on the screen";
+					return NoSuchView;
 				if (row >= list.Rows.Count)
 					return $"list {words [1]} has no row {row}";
 				return Touch (Find<View> (list.Rows [row], words [3]), v => v.Touch ());
@@ -120,7 +120,7 @@ namespace ConsoleDevice
 				var picked = Find<ListView> (root, words [1]);
 				int position = int.Parse (words [2]);
 				if (picked == null)
-					return "no such view on the screen";
+					return NoSuchView;
 				if (position >= picked.Rows.Count)
 					return $"list {words [1]} has no row {position}";
 				return Touch (picked, l => l.ClickItem (position, l.Rows [position]));
@@ -136,10 +136,12 @@ namespace ConsoleDevice
 			}
 		}
 
+		const string NoSuchView = "no such view on the screen";
+
 		static string Touch<T> (T view, Action<T> touch) where T : View
 		{
 			if (view == null)
-				return "no such view on the screen";
+				return NoSuchView;
 			if (!view.Enabled)
 				return "that view is disabled";
 			touch (view);
