@@ -19,6 +19,7 @@ export Kestrel__Certificates__Default__Path="$PWD/.cert/localhost.crt"
 export Kestrel__Certificates__Default__KeyPath="$PWD/.cert/localhost.key"
 export ASPNETCORE_URLS="https://localhost:5443;http://localhost:5080"
 export MURSHID_SERVICE_URL="https://localhost:5443/MurshidService.svc"
+export MURSHID_SERVICE_USERNAME="SERVICE_USERNAME" MURSHID_SERVICE_PASSWORD="SERVICE_PASSWORD"
 export http_proxy="http://localhost:5080"
 unset https_proxy HTTPS_PROXY no_proxy NO_PROXY
 

@@ -79,20 +79,19 @@ namespace MurshidApp
             TextView companyDesTextView;
 
             base.OnCreate(bundle);
-            // This must run before SetContentView on line 89, because Android throws if a window
+            // This must run before SetContentView below, because Android throws if a window
             // feature is requested after content has been added.
             this.RequestWindowFeature(WindowFeatures.NoTitle);
             this.Window.SetSoftInputMode(SoftInput.AdjustPan);
 
             // Create your application here
-            base.OnCreate(bundle);
             this.SetContentView(Resource.Layout.CompanyDetailsLayout);
 
             backButton = this.FindViewById<ImageButton>(Resource.Id.backButton);
-            // This handler, and the ones like it, refers to ratingbar, shareButton and
-            // favoritesButton, which are assigned further down. That works only because a click
-            // cannot arrive until OnCreate has handed control back. Keep those assignments ahead
-            // of any code that could fire these handlers synchronously.
+            // This handler, and the ones like it, refers to ratingbar, ratingOverlay, shareButton
+            // and favoritesButton, which are assigned further down but ahead of the await for the
+            // user's rating. A click cannot arrive until OnCreate has handed control back at that
+            // await, so keep those assignments ahead of it.
             backButton.Click += (object sender, System.EventArgs e) =>
             {
                 backButton.Enabled = false;
@@ -124,6 +123,8 @@ namespace MurshidApp
             this.phoneNumberButton = this.FindViewById<Button>(Resource.Id.phoneNumberButton);
             this.emailButton = this.FindViewById<Button>(Resource.Id.emailButton);
             this.mapButton = this.FindViewById<Button>(Resource.Id.mapButton);
+            this.shareButton = this.FindViewById<ImageButton>(Resource.Id.shareBtn);
+            this.favoritesButton = this.FindViewById<ImageButton>(Resource.Id.favBtn);
 
             // Populate the Image View in our Layout using the Business Logo that is returned to us from the Global Class
             // User If statement to check if profile logo is not null
@@ -350,20 +351,26 @@ namespace MurshidApp
                     };
 
                     // Awaiting here hands control back from OnCreate. Everything below, including
-                    // the rating listener and the assignment of shareButton and favoritesButton,
-                    // runs only after the service replies. Until then those two fields are still
-                    // null.
+                    // the rating listener and the share and favourites click handlers, is attached
+                    // only after the service replies.
                     GetUserRatingCompletedEventArgs response = await Extension.getUserRatingAsycTask(this.globalClass.client, ratingsDC);
 
                     // The rating is set here before the RatingBarChange listener is attached, so
-                    // on the first load this value does not reach the listener.
-                    this.ratingbar.Rating = response.Result;
+                    // on the first load this value does not reach the listener. A failed call
+                    // leaves the bar at 0.
+                    if (response.Error == null && !response.Cancelled)
+                        this.ratingbar.Rating = response.Result;
                 }
             }
 
             // Add code for logic behind Rating Bar.
             this.ratingbar.RatingBarChange += async (object sender, RatingBar.RatingBarChangeEventArgs e) =>
             {
+                // The stored rating that OnResume sets is no change of the user's, so it sends
+                // nothing.
+                if (!e.FromUser)
+                    return;
+
                 // Check if the user is logged - In ;
                 if (this.globalClass.userIsLoggedIn)
                 {
@@ -401,13 +408,14 @@ namespace MurshidApp
                                     UserId = this.globalClass.UserId
                                 };
 
-                                // The call is awaited without a try block. The HUD is dismissed on
-                                // line 383 only after a reply arrives.
+                                // The call is awaited without a try block. The HUD is dismissed just
+                                // below, only after the call ends.
                                 AddUpdateRatingCompletedEventArgs response = await Extension.AddUpdateRatingAsyncTask(this.globalClass.client, ratingsDC);
                                 AndHUD.Shared.Dismiss(this);
 
-                                // Check if the operation is succesful in the db
-                                if (response.Result)
+                                // Check if the operation is succesful in the db; a failed call is
+                                // not.
+                                if (response.Error == null && !response.Cancelled && response.Result)
                                 {
                                     // Result true means the service stored the rating for this
                                     // ProfileId and UserId pair.
@@ -443,7 +451,6 @@ namespace MurshidApp
             };
 
             // Add code for logic behind the ImageButton which shares the company logo
-            this.shareButton = this.FindViewById<ImageButton>(Resource.Id.shareBtn);
             this.shareButton.Click += (object sender, System.EventArgs e) =>
             {
                 backButton.Enabled = false;
@@ -470,7 +477,6 @@ namespace MurshidApp
             };
 
             // Add code for logic behind the ImageButton which adds this company to your favorites list
-            this.favoritesButton = this.FindViewById<ImageButton>(Resource.Id.favBtn);
             this.favoritesButton.Click += async (object sender, System.EventArgs e) =>
             {
                 // Unlike the other handlers, this one awaits the service. The controls therefore
@@ -515,8 +521,12 @@ namespace MurshidApp
                         AndHUD.Shared.Dismiss(null);
 
                         // The service reports 1 for added, 0 for already in the list, and any
-                        // other value for failure.
-                        if (response.Result == 1)
+                        // other value for failure, as does a failed call.
+                        if (response.Error != null || response.Cancelled)
+                        {
+                            AndHUD.Shared.ShowError(this, this.GetString(Resource.String.favUnSuccAddOperation), MaskType.Black, TimeSpan.FromSeconds(2));
+                        }
+                        else if (response.Result == 1)
                         {
                             AndHUD.Shared.ShowSuccess(this, this.GetString(Resource.String.favSuccAddOperation), MaskType.Clear, TimeSpan.FromSeconds(2));
                         }
@@ -586,9 +596,10 @@ namespace MurshidApp
                     // to this screen sends one request.
                     GetUserRatingCompletedEventArgs response = await Extension.getUserRatingAsycTask(this.globalClass.client, ratingsDC);
 
-                    // This sets the rating after the RatingBarChange listener is attached, so the
-                    // change also reaches that listener.
-                    this.ratingbar.Rating = response.Result;
+                    // This sets the rating after the RatingBarChange listener is attached; the
+                    // listener leaves such a change alone. A failed call keeps the bar as it is.
+                    if (response.Error == null && !response.Cancelled)
+                        this.ratingbar.Rating = response.Result;
                 }
             }
         }

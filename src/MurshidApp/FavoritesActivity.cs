@@ -12,7 +12,7 @@ using com.cybeto.MurshidApp;
 
 namespace MurshidApp
 {
-    [Activity(Label = "FavoritesActivity", ScreenOrientation = Android.Content.PM.ScreenOrientation.ReversePortrait)]
+    [Activity(Label = "FavoritesActivity", ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait)]
     public class FavoritesActivity : MyBaseActivity
     {
         public Button favoritesDeleteButton;
@@ -45,8 +45,10 @@ namespace MurshidApp
                 listView.Enabled = true;
             };
             favoritesEditButton = FindViewById<ImageButton>(Resource.Id.favoritesEditButton);
+            // Found before the favourites are fetched, as the back button's handler uses it.
+            listView = FindViewById<ListView>(Resource.Id.favoritesListView);
             // This loading notice stays up until it is dismissed on the non-empty path or replaced
-            // by the empty-list or no-connection notice.
+            // by the empty-list, error or no-connection notice.
             AndHUD.Shared.Show(this, this.GetString(Resource.String.WaitLoadingCompany), -1, MaskType.Clear);
 
             _globalClass = globalClass;
@@ -59,9 +61,14 @@ namespace MurshidApp
                 };
                 // The await resumes on the UI thread, so the views below can be touched directly.
                 GetFavoriteProfileCompletedEventArgs result = await _globalClass.client.GetFavoriteAsycTask(_favorites);
+                // A failed call replaces the loading notice with an error, and the list stays empty.
+                if (result.Error != null || result.Cancelled)
+                {
+                    AndHUD.Shared.ShowError(this, GetString(Resource.String.ServerOrNetworkProblem), MaskType.Black, null, () => AndHUD.Shared.Dismiss(this));
+                    return;
+                }
 
                 listAdapter = new FavoritesAdapter(this, result.Result.ToList());
-                listView = FindViewById<ListView>(Resource.Id.favoritesListView);
                 // An empty favourites list skips the list setup and only shows the empty-list
                 // notice.
                 if (listAdapter.Count != 0)
@@ -92,23 +99,28 @@ namespace MurshidApp
                             // The profile is looked up by company name, not by id.
                             GetCompanyProfileFCompletedEventArgs result2 = await _globalClass.client.GetProfileAsycTask(item.CompanyName);
 
-                            // Every field is copied into the shared ProfileData before the detail
-                            // activity starts.
-                            _globalClass.ProfileData.ProfileId = result2.Result.ProfileId;
-                            _globalClass.ProfileData.CompanyName = result2.Result.Name;
-                            _globalClass.ProfileData.CompanyDescription = result2.Result.Description;
-                            _globalClass.ProfileData.CompanyAddress = result2.Result.Address;
-                            _globalClass.ProfileData.PhoneNumber = result2.Result.PhoneNumber;
-                            _globalClass.ProfileData.Email = result2.Result.Email;
-                            _globalClass.ProfileData.EnglishLocation = result2.Result.EnglishArea;
-                            _globalClass.ProfileData.ArabicLocation = result2.Result.ArabicArea;
-                            _globalClass.ProfileData.CompanyLogo = result2.Result.CompanyLogo;
-                            _globalClass.ProfileData.Founder = result2.Result.Founder;
-                            _globalClass.ProfileData.EntrepenuerImage = result2.Result.ProfilePicture;
-                            _globalClass.ProfileData.Latitude = result2.Result.Latitude;
-                            _globalClass.ProfileData.Longitude = result2.Result.Longitude;
-                            _globalClass.ProfileData.Rating = (decimal)result2.Result.Rating;
-                            StartActivity(typeof(CompanyDetailsActivity));
+                            if (result2.Error != null || result2.Cancelled)
+                                AndHUD.Shared.ShowError(this, GetString(Resource.String.ServerOrNetworkProblem), MaskType.Black, null, () => AndHUD.Shared.Dismiss(this));
+                            else
+                            {
+                                // Every field is copied into the shared ProfileData before the
+                                // detail activity starts.
+                                _globalClass.ProfileData.ProfileId = result2.Result.ProfileId;
+                                _globalClass.ProfileData.CompanyName = result2.Result.Name;
+                                _globalClass.ProfileData.CompanyDescription = result2.Result.Description;
+                                _globalClass.ProfileData.CompanyAddress = result2.Result.Address;
+                                _globalClass.ProfileData.PhoneNumber = result2.Result.PhoneNumber;
+                                _globalClass.ProfileData.Email = result2.Result.Email;
+                                _globalClass.ProfileData.EnglishLocation = result2.Result.EnglishArea;
+                                _globalClass.ProfileData.ArabicLocation = result2.Result.ArabicArea;
+                                _globalClass.ProfileData.CompanyLogo = result2.Result.CompanyLogo;
+                                _globalClass.ProfileData.Founder = result2.Result.Founder;
+                                _globalClass.ProfileData.EntrepenuerImage = result2.Result.ProfilePicture;
+                                _globalClass.ProfileData.Latitude = result2.Result.Latitude;
+                                _globalClass.ProfileData.Longitude = result2.Result.Longitude;
+                                _globalClass.ProfileData.Rating = (decimal)result2.Result.Rating;
+                                StartActivity(typeof(CompanyDetailsActivity));
+                            }
                         }
                         else
                             AndHUD.Shared.ShowError(this, GetString(Resource.String.NoInternetRecheck), MaskType.Black, null, () => AndHUD.Shared.Dismiss(this));

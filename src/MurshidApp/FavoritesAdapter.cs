@@ -22,7 +22,6 @@ namespace MurshidApp
 
         List<bool> checkBoxState;
         LayoutInflater layoutInflator;
-        ViewHolder holder;
         public FavoritesAdapter(FavoritesActivity context, List<FavoritesDC> favoritesDataList)
         {
             this.context = context;
@@ -65,6 +64,8 @@ namespace MurshidApp
         public override View GetView(int position, View convertView, ViewGroup parent)
         {
             var item = _favoritesDataList[position];
+            // A local, so this row's handlers below keep this row's holder.
+            ViewHolder holder;
             if (convertView == null)
             {
                 convertView = layoutInflator.Inflate(Resource.Layout.FavoritesRowViewLayout, null);
@@ -88,6 +89,8 @@ namespace MurshidApp
                 Bitmap logoImage = Android.Graphics.BitmapFactory.DecodeByteArray(item.CompanyLogo, 0, item.CompanyLogo.Length);
                 holder.Logo.SetImageBitmap(logoImage);
             }
+            else
+                holder.Logo.SetImageBitmap(null);
 
             bool favoritesEditOptionsIsShown = false;
             // The row's earlier handlers are detached, so each row keeps one of each.
@@ -111,7 +114,9 @@ namespace MurshidApp
                 
             };
 
-            checkBoxState.Insert(position, false);
+            // One state a position, kept across GetView calls.
+            while (checkBoxState.Count <= position)
+                checkBoxState.Add(false);
           
                
             // A box's delete handler is detached when it is unchecked and after its delete, so
@@ -122,7 +127,7 @@ namespace MurshidApp
             {
                 if (e.IsChecked == true)
                 {
-                    checkBoxState.Insert(position, true);
+                    checkBoxState[position] = true;
                     context.deleteButton.Click += handler = async (s, ev) =>
                         {
                             context.backButton.Enabled = false;
@@ -140,7 +145,7 @@ namespace MurshidApp
                                 DeleteProfileFromFavoritesCompletedEventArgs results = await context._globalClass.client.DeleteFromFavoritesAsyncTask(
                                     compFavorite);
 
-                                if (results.Result == true)
+                                if (results.Error == null && !results.Cancelled && results.Result == true)
                                 {
                                     _favoritesDataList.Remove(favoritesViewModel);
                                     context.deleteButton.Click -= handler;
@@ -166,7 +171,7 @@ namespace MurshidApp
                 }
                 else
                 {
-                    checkBoxState.Insert(position, false);
+                    checkBoxState[position] = false;
                     context.deleteButton.Click -= handler;
                 }
             };

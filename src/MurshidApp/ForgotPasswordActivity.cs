@@ -48,7 +48,14 @@ namespace MurshidApp
 
                     VerifyUserResetCompletedEventArgs results = await this.globalClass.client.VerifyUserAsyncTask(user);
 
-                    if (results.Result == true)
+                    if (results.Cancelled == true || results.Error != null)
+                    {
+                        AndroidHUD.AndHUD.Shared.ShowError(this, GetString(Resource.String.ServerOrNetworkProblem), MaskType.Black, null, () =>
+                        {
+                            AndroidHUD.AndHUD.Shared.Dismiss(this);
+                        });
+                    }
+                    else if (results.Result == true)
                     {
                         //if user entered a right reset key, let user enter the new password 
                         AndroidHUD.AndHUD.Shared.Dismiss(this);

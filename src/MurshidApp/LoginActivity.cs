@@ -78,6 +78,8 @@ namespace MurshidApp
 						var result = await globalClass.client.VerifyCredentialsAsyncTask(credentials);
 						if (string.IsNullOrWhiteSpace (userNameEditText.Text) || string.IsNullOrWhiteSpace (passwordEditText.Text)) {
 							AndHUD.Shared.ShowError (this, GetString (Resource.String.emptyCredentialsMessage), MaskType.Black, TimeSpan.FromSeconds (2));
+						} else if (result.Error != null || result.Cancelled) {
+							AndHUD.Shared.ShowError (this, GetString (Resource.String.ServerOrNetworkProblem), MaskType.Black, (TimeSpan?)null, new Action (() => AndHUD.Shared.Dismiss (this)));
 						} else if (result.Result != null) {
 							globalClass.userIsLoggedIn = true;
 							globalClass.UserId = result.Result.UserId;

@@ -87,7 +87,12 @@ namespace MurshidApp
 					// The controls stay disabled while this call is awaited, so a second tap
 					// cannot send another request.
 					var ev = await globalClass.client.AddUpdateUserAsyncTask(user);
-					if (ev.Result)
+					if (ev.Error != null || ev.Cancelled)
+					{
+						AndroidHUD.AndHUD.Shared.ShowError(this, Resources.GetString(Resource.String.ServerOrNetworkProblem), AndroidHUD.MaskType.Black,
+							 null, () => { AndroidHUD.AndHUD.Shared.Dismiss(this); });
+					}
+					else if (ev.Result)
 					{
 						// The menus re-read the shared user data when they resume.
 						globalClass.UserData.Name = nameEditText.Text;
@@ -106,8 +111,8 @@ namespace MurshidApp
 					AndroidHUD.AndHUD.Shared.ShowError(this, Resources.GetString(Resource.String.NoInternetMessage), AndroidHUD.MaskType.Black,
 						 null, () => { AndroidHUD.AndHUD.Shared.Dismiss(this); });
 				}
-				// This runs after every branch that completes normally, including a false result
-				// from the service, so the form can be edited again.
+				// This runs after every branch, including a false result from the service or a
+				// failed call, so the form can be edited again.
 				nameEditText.Enabled = true;
 				emailEditText.Enabled = true;
 				resetKeyEditText.Enabled = true;
@@ -156,6 +161,7 @@ namespace MurshidApp
 				}
 				else
 				{
+					phoneNumberEditText.Visibility = ViewStates.Visible;
 					if (!string.IsNullOrEmpty(data.GetStringExtra("phoneNumber")))
 					{
 						phoneNumberEditText.Text = data.GetStringExtra("phoneNumber");

@@ -78,8 +78,10 @@ namespace com.cybeto.MurshidApp
 			// MURSHID_SERVICE_URL points the app at another copy of the service.
 			client = new MurshidServiceClient(binding, new EndpointAddress(Environment.GetEnvironmentVariable("MURSHID_SERVICE_URL") ?? "https://services.directory.example/MurshidService.svc?wsdl"));
 
-			client.ClientCredentials.UserName.UserName = "SERVICE_USERNAME";
-			client.ClientCredentials.UserName.Password = "SERVICE_PASSWORD";
+			// The service account comes from the MURSHID_SERVICE_USERNAME and MURSHID_SERVICE_PASSWORD
+			// settings, so no credential is kept in the code.
+			client.ClientCredentials.UserName.UserName = Environment.GetEnvironmentVariable("MURSHID_SERVICE_USERNAME");
+			client.ClientCredentials.UserName.Password = Environment.GetEnvironmentVariable("MURSHID_SERVICE_PASSWORD");
 
 			return client;
 		}
