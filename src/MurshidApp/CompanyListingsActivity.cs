@@ -52,7 +52,6 @@ namespace MurshidApp
             // The window pans instead of resizing when the keyboard opens, so the list layout
             // keeps its size.
             this.Window.SetSoftInputMode(SoftInput.AdjustPan);
-            base.OnCreate(bundle);
 
             // Set our view from the "main" layout resource
             SetContentView (Resource.Layout.CompanyListingsLayout);
@@ -157,7 +156,7 @@ namespace MurshidApp
                 // load strings in the new language.
                 this.ApplicationContext.Resources.UpdateConfiguration(config, null);
                 var languageIntent = new Intent (this, typeof(MainActivity));
-                languageIntent.SetFlags (ActivityFlags.ClearTask);
+                languageIntent.SetFlags (ActivityFlags.NewTask | ActivityFlags.ClearTask);
                 // Request code 2 marks a language switch. MainActivity is started again so the app
                 // reloads its text under the new locale.
                 StartActivityForResult (languageIntent, 2);
@@ -171,13 +170,13 @@ namespace MurshidApp
                 prefs.Edit().PutString("language", "arabic").Commit();
 
                 var currLang = this.Resources.Configuration.Locale;
-                var locale = new Locale("ar_OM");
+                var locale = new Locale("ar", "OM");
                 Locale.Default = locale;
                 var config = new Android.Content.Res.Configuration();
                 config.Locale = locale;
                 this.ApplicationContext.Resources.UpdateConfiguration(config, null);
                 var languageIntent = new Intent (this, typeof(MainActivity));
-                languageIntent.SetFlags (ActivityFlags.ClearTask);
+                languageIntent.SetFlags (ActivityFlags.NewTask | ActivityFlags.ClearTask);
                 StartActivityForResult (languageIntent, 2);
             };
 
@@ -271,9 +270,9 @@ namespace MurshidApp
                 searchButton.Enabled = true;
             };
 
-            // Pages hold 10 items. Load-more is offered only when the first page is full, and a
-            // shorter list is treated as the last page.
-            if (listAdapter.Count == 10) {
+            // Pages hold 10 items. Load-more is offered only when every page loaded so far is
+            // full, and a shorter list is treated as the last page.
+            if (listAdapter.Count == (_globalClass.pageNumber + 1) * 10) {
                 listView.AddFooterView (loadMoreButton);
             }
 
@@ -334,7 +333,7 @@ namespace MurshidApp
                 {
                     listAdapter.ReloadOriginalCompanyProfiles();
                     listView.RemoveFooterView (searchLoadMoreButton);
-                    if (listAdapter.Count == 10) {
+                    if (listAdapter.Count == (_globalClass.pageNumber + 1) * 10) {
                         listView.AddFooterView (loadMoreButton);
                     }
                 }

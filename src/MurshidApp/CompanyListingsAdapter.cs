@@ -146,7 +146,13 @@ namespace MurshidApp
 					// The first page asks for offset 0 and 10 items.
 					searchForCompanyTask = await context._globalClass.client.SearchCompanyProfilesAsyncTask(filter, 0, 10);
 
-					if (searchForCompanyTask.Result.Count() != 0)
+					if (searchForCompanyTask.Error != null || searchForCompanyTask.Cancelled)
+					{
+						AndHUD.Shared.ShowError(context, context.GetString(Resource.String.connection_failed_string), MaskType.Black, null, delegate {
+							AndHUD.Shared.Dismiss (context);
+						});
+					}
+					else if (searchForCompanyTask.Result.Count() != 0)
 					{
 						foreach (CompanyProfileDC data in searchForCompanyTask.Result)
 						{
@@ -204,7 +210,13 @@ namespace MurshidApp
 					// raised after each page that brings results.
 					searchForCompanyTask = await context._globalClass.client.SearchCompanyProfilesAsyncTask(filter, context._globalClass.searchPageNumber * 10, 10);
 
-					if (searchForCompanyTask.Result.Count() != 0)
+					if (searchForCompanyTask.Error != null || searchForCompanyTask.Cancelled)
+					{
+						AndHUD.Shared.ShowError(context, context.GetString(Resource.String.connection_failed_string), MaskType.Black, null, delegate {
+							AndHUD.Shared.Dismiss (context);
+						});
+					}
+					else if (searchForCompanyTask.Result.Count() != 0)
 					{
 						foreach (CompanyProfileDC data in searchForCompanyTask.Result)
 						{
@@ -273,7 +285,8 @@ namespace MurshidApp
 				AndHUD.Shared.Show (context, context.GetString (Resource.String.magenta_loading_text), -1, timeout: null, maskType: MaskType.Clear);
 
 				// Raised before the request, so page 1 asks for offset 10; the counter stays
-				// raised even when the request fails or returns nothing.
+				// raised when the request returns nothing, and is lowered again when it fails, so
+				// the next tap asks for the same page.
 				context._globalClass.pageNumber += 1;
 
 				GetCompanyProfilesCompletedEventArgs compprofileResult;
@@ -285,7 +298,18 @@ namespace MurshidApp
 					context._globalClass.pageNumber * 10,
 					10);
 
-				if (compprofileResult.Result.ToList ().Count != 0)
+				if (compprofileResult.Error != null || compprofileResult.Cancelled)
+				{
+					context._globalClass.pageNumber -= 1;
+					AndHUD.Shared.ShowError(context, 			
+						context.GetString(Resource.String.connection_failed_string),
+						MaskType.Black,
+						null, 
+						delegate {
+						AndHUD.Shared.Dismiss (context);
+					});
+				}
+				else if (compprofileResult.Result.ToList ().Count != 0)
 				{
 					foreach (CompanyProfileDC data in compprofileResult.Result.ToList ())
 					{

@@ -36,16 +36,16 @@ namespace MurshidApp
 			base.OnCreate(bundle);
 
 			var preferences = PreferenceManager.GetDefaultSharedPreferences(this);
-            // Arabic is chosen if it was saved before or if the device locale is already Arabic.
-            // Either way, the choice is written back, so the device locale only matters until the
-            // user picks a language.
-            if (preferences.GetString("language", "english") == "arabic" || Resources.Configuration.Locale.Language.Contains("ar"))
+            // Arabic is chosen if it was saved before, or, while no language is saved, if the
+            // device locale is Arabic. Either way, the choice is written back, so the device
+            // locale only matters until the user picks a language.
+            if (preferences.GetString("language", Resources.Configuration.Locale.Language.Contains("ar") ? "arabic" : "english") == "arabic")
 			{
                 preferences.Edit().PutString("language", "arabic").Commit();
 				Java.Util.Locale currentLocale = Resources.Configuration.Locale;
 				// The locale must be applied before SetContentView so the layout and strings load
 				// from the matching resources.
-				Java.Util.Locale locale = new Java.Util.Locale("ar_OM");
+				Java.Util.Locale locale = new Java.Util.Locale("ar", "OM");
 				Java.Util.Locale.Default = locale;
 				Android.Content.Res.Configuration config = new Android.Content.Res.Configuration();
 				config.Locale = locale;
@@ -54,6 +54,12 @@ namespace MurshidApp
 			else
 			{
                 preferences.Edit().PutString("language", "english").Commit();
+				// English is applied too, so a device locale of Arabic does not show through.
+				Java.Util.Locale locale = new Java.Util.Locale("en");
+				Java.Util.Locale.Default = locale;
+				Android.Content.Res.Configuration config = new Android.Content.Res.Configuration();
+				config.Locale = locale;
+				this.ApplicationContext.Resources.UpdateConfiguration(config, null);
 			}
 
 			SetContentView(Resource.Layout.MainLayout);
@@ -104,8 +110,8 @@ namespace MurshidApp
 
 			var menuEnglishLanguageButton = FindViewById<TextView> (Resource.Id.MenuEnglishLanguageButton);
             var menuArabicLanguageButton = FindViewById<TextView>(Resource.Id.MenuArabicLanguageButton);
-            // This repeats the startup test, but the preference has just been written above, so in
-            // practice it only reflects the saved value.
+            // The preference has just been written above and the locale set to match it, so this
+            // reflects the saved value.
             if (preferences.GetString("language", "english") == "arabic" || Resources.Configuration.Locale.Language.Contains("ar"))
 			{
 				menuEnglishLanguageButton.SetTextColor(Android.Graphics.Color.DimGray);
@@ -139,7 +145,7 @@ namespace MurshidApp
                 preferences.Edit().PutString("language", "arabic").Commit();
 
 				Java.Util.Locale currentLocale = Resources.Configuration.Locale;
-				Java.Util.Locale locale = new Java.Util.Locale("ar_OM");
+				Java.Util.Locale locale = new Java.Util.Locale("ar", "OM");
 				Java.Util.Locale.Default = locale;
 				Android.Content.Res.Configuration config = new Android.Content.Res.Configuration();
 				config.Locale = locale;
@@ -204,7 +210,7 @@ namespace MurshidApp
 			var searchButton = FindViewById<Button>(Resource.Id.SearchButton);
 			// All inputs stay disabled while the request is in flight so a second tap cannot start
 			// an overlapping search. They are re-enabled on every path that returns normally,
-			// including no results and no connection.
+			// including no results, a failed call and no connection.
 			searchButton.Click += async delegate {
 				searchButton.Enabled = false;
 				menuButton.Enabled = false;
@@ -229,7 +235,9 @@ namespace MurshidApp
 					// spinner text is sent as-is, so an unset filter reaches the service as empty
 					// or null text.
 					GetCompanyProfilesCompletedEventArgs args = await globalClass.client.GetCompanyProfilesAsycTask(categorySpinner.Text, businessTypeSpinner.Text, locationSpinner.Text, 0, 10);
-					if (args.Result.ToList().Count > 0)
+					if (args.Error != null || args.Cancelled)
+						AndHUD.Shared.ShowError(this, Resources.GetString(Resource.String.ServerOrNetworkProblem), MaskType.Black, null, action);
+					else if (args.Result.ToList().Count > 0)
 					{
 						foreach (CompanyProfileDC profile in args.Result.ToList())
 						{
@@ -290,6 +298,16 @@ namespace MurshidApp
 
 				GetLocationsCompletedEventArgs args3 = await globalClass.client.GetLocationsAsyncTask();
 
+				// A failed lookup shows the error, and a tap on it loads the lists again.
+				if (args.Error != null || args.Cancelled || args2.Error != null || args2.Cancelled || args3.Error != null || args3.Cancelled)
+				{
+					AndHUD.Shared.ShowError(this, this.Application.GetString(Resource.String.ServerOrNetworkProblem), MaskType.Black, null, delegate {
+						AndHUD.Shared.Dismiss(this);
+						Initialize(globalClass, categorySpinner, businessTypeSpinner, locationSpinner, categoryListView, businessTypeListView, locationListView, spinnericon2, spinnericon3, searchButton, fenraTroLogo);
+					});
+					return;
+				}
+
 				// The adapters are chosen from the process default locale set in OnCreate or by
 				// the language buttons, not from the saved preference. If the locale is neither
 				// Arabic nor English, no adapter is set.
@@ -314,15 +332,19 @@ namespace MurshidApp
 				AndHUD.Shared.Dismiss(this);
 
 				// Each flag tracks whether its list is open so the next tap on the same button
-				// toggles it closed. Selecting an item resets the flag, so the following tap opens
-				// the list again.
+				// toggles it closed. Selecting an item, or opening a list that hides it, resets the
+				// flag, so the following tap opens the list again.
 				bool categoryListIsShown = false;
+				bool businessTypeListIsShown = false;
+				bool locationListIsShown = false;
 				// Opening the category list hides every control below it, because the list is
 				// drawn over them.
 				categorySpinner.Click += delegate {
 					if (!categoryListIsShown)
 					{
 						categoryListIsShown = true;
+						businessTypeListIsShown = false;
+						locationListIsShown = false;
 						businessTypeSpinner.Visibility = ViewStates.Invisible;
 						locationSpinner.Visibility = ViewStates.Invisible;
 						searchButton.Visibility = ViewStates.Invisible;
@@ -369,13 +391,13 @@ namespace MurshidApp
 					fenraTroLogo.Visibility = ViewStates.Visible;
 				};
 
-				bool businessTypeListIsShown = false;
 				// The business type list hides only the controls below its own button. The
 				// category button stays visible.
 				businessTypeSpinner.Click += delegate {
 					if (!businessTypeListIsShown)
 					{
 						businessTypeListIsShown = true;
+						locationListIsShown = false;
 						locationSpinner.Visibility = ViewStates.Invisible;
 						searchButton.Visibility = ViewStates.Invisible;
 						spinnericon2.Visibility = ViewStates.Invisible;
@@ -416,7 +438,6 @@ namespace MurshidApp
 					fenraTroLogo.Visibility = ViewStates.Visible;
 				};
 
-				bool locationListIsShown = false;
 				// The location list hides only the search button, the last icon and the logo. The
 				// two buttons above it stay visible.
 				locationSpinner.Click += delegate {
@@ -537,7 +558,7 @@ namespace MurshidApp
 
 		/// <summary>
 		/// This is fire-and-forget. The banner keeps its layout image when the service returns
-		/// null. The bytes are cached on the shared object before decoding.
+		/// null or the call fails. The bytes are cached on the shared object before decoding.
 		/// </summary>
 		async void GetAdvert()
 		{
@@ -545,7 +566,7 @@ namespace MurshidApp
 			if (!globalClass.IsReachable())
 				return;
 			GetAdvertisementCompletedEventArgs args = await globalClass.client.GetAdvertisementAsyncTask();
-			if (args.Result != null)
+			if (args.Error == null && !args.Cancelled && args.Result != null)
 			{
 				globalClass.AdverisementImage = args.Result;
 				// If the bytes are not a decodable image, DecodeByteArray returns null and the

@@ -2,9 +2,11 @@
 // stand-in (started here, fresh for each test, with the settings ./run.sh test gives).
 using System;
 using System.Linq;
+using System.Threading.Tasks;
 using com.cybeto.MurshidApp;
 using ConsoleDevice;
 using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
 using MurshidApp;
 using Xunit;
 
@@ -42,6 +44,25 @@ namespace Murshid.Tests
 		protected void StopService ()
 		{
 			Service.StopAsync ().Wait ();
+		}
+
+		/// <summary>Puts in the service's place one that answers every call with a server error and
+		/// the internet probe with 200, so the device counts as connected.</summary>
+		protected void BreakService ()
+		{
+			StopService ();
+			Service = WebApplication.CreateBuilder ().Build ();
+			Service.MapPost ("/MurshidService.svc", context => { context.Response.StatusCode = 500; return Task.CompletedTask; });
+			Service.MapFallback (context => context.Response.WriteAsync ("ok"));
+			Service.StartAsync ().Wait ();
+		}
+
+		/// <summary>A fresh service with the default data in the place of the stopped or broken one.</summary>
+		protected void RestoreService ()
+		{
+			StopService ();
+			Service = MurshidService.ServiceHost.Create (new string [0]);
+			Service.StartAsync ().Wait ();
 		}
 
 		protected void LogIn (string email, string password)

@@ -1,4 +1,5 @@
 // The rules and error paths that the jobs rest on, through the console device.
+using MurshidApp;
 using Xunit;
 
 namespace Murshid.Tests
@@ -109,10 +110,84 @@ namespace Murshid.Tests
 			StopService ();
 			Start ();
 			Assert.Contains ("HUD error: No internet connection. Tap to try again.", Screen);
-			Service = MurshidService.ServiceHost.Create (new string [0]);
-			Service.StartAsync ().Wait ();
+			RestoreService ();
 			Do ("tap hud", "tap CategorySpinner");
 			Assert.Contains ("\"Restaurants\"", Screen);
+		}
+
+		[Fact]
+		public void AServerErrorOnTheAccountScreensIsShownAndTheFormStaysUsable ()
+		{
+			Start ();
+			Do ("tap MenuButton", "tap FavoritesTextView");
+			BreakService ();
+			Do ("type userNameEditText sara@example.com", "type passwordEditText sara123", "tap loginButton");
+			Assert.Contains ("HUD error: Server or network problem. Tap to close.", Screen);
+			Assert.DoesNotContain ("[disabled]", Do ("tap hud"));
+			Do ("tap forgotPasswordTextView", "type emailAddress sara@example.com", "type resetKey blue", "tap submitButton");
+			Assert.Contains ("HUD error: Server or network problem. Tap to close.", Screen);
+			Assert.Contains ("#resetKey", Do ("tap hud"));
+			RestoreService ();
+			Do ("back", "tap loginButton");
+			BreakService ();
+			Do ("tap MenuButton", "tap EditButton", "tap updateUserAccountPageButton");
+			Assert.Contains ("HUD error: Server or network problem. Tap to close.", Screen);
+			Assert.DoesNotContain ("[disabled]", Do ("tap hud"));
+		}
+
+		[Fact]
+		public void AServerErrorInTheDetailsIsShown ()
+		{
+			Start ();
+			LogIn ("sara@example.com", "sara123");
+			OpenDetails (0);
+			BreakService ();
+			Do ("rate companyRatingBar 5", "tap hud");
+			Assert.Contains ("HUD error: Your rating could not be saved.", Screen);
+			Do ("tap favBtn");
+			Assert.Contains ("HUD error: Could not add to your favourites.", Screen);
+			Do ("back", "pick listView1 1");
+			Assert.StartsWith ("[CompanyDetailsActivity]", Screen);
+			Assert.DoesNotContain ("HUD", Screen);
+		}
+
+		[Fact]
+		public void AServerErrorInTheFavouritesIsShownAndBackStillWorks ()
+		{
+			Start ();
+			LogIn ("sara@example.com", "sara123");
+			Do ("tap MenuButton", "tap FavoritesTextView");
+			BreakService ();
+			Do ("pick favoritesListView 0");
+			Assert.Contains ("HUD error: Server or network problem. Tap to close.", Screen);
+			Do ("tap hud", "tap favoritesEditButton", "tap favoritesListView 0 myCheckBox", "tap Delete_selected");
+			Assert.Contains ("HUD error: Server or network problem. Tap to close.", Screen);
+			Do ("tap hud", "back", "tap MenuButton", "tap FavoritesTextView");
+			Assert.Contains ("HUD error: Server or network problem. Tap to close.", Screen);
+			Assert.StartsWith ("[MainActivity]", Do ("tap hud", "tap backButton"));
+		}
+
+		[Fact]
+		public void AServerErrorOnTheHomeScreenAndListingsIsShownAndATapRetries ()
+		{
+			BreakService ();
+			Start ();
+			Assert.Contains ("HUD error: Server or network problem. Tap to close.", Screen);
+			RestoreService ();
+			Assert.Contains ("\"Restaurants\"", Do ("tap hud", "tap CategorySpinner"));
+			BreakService ();
+			Do ("tap CategorySpinner", "tap SearchButton");
+			Assert.Contains ("HUD error: Server or network problem. Tap to close.", Screen);
+			Assert.DoesNotContain ("[disabled]", Do ("tap hud"));
+			RestoreService ();
+			Do ("tap SearchButton", "type listings_SearchEditText a", "tap listings_SearchButton");
+			BreakService ();
+			Assert.Contains ("HUD error: Connection failed. Tap to close.", Do ("tap Load_more"));
+			Assert.Contains ("HUD error: Connection failed. Tap to close.", Do ("tap hud", "tap listings_SearchButton"));
+			Assert.Contains ("HUD error: Connection failed. Tap to close.", Do ("tap hud", "type listings_SearchEditText", "tap Load_more"));
+			RestoreService ();
+			Do ("tap hud", "tap Load_more");
+			Assert.Equal (17, ((CompanyListingsActivity)Device.Top).listView.Adapter.Count);
 		}
 	}
 }

@@ -200,7 +200,8 @@ namespace Android.App
 
 		public static string GetString (string name)
 		{
-			string folder = Resources.Configuration.Locale.Language.StartsWith ("ar") ? "values-ar" : "values";
+			// values-ar serves the language "ar" alone, as Android matches a qualifier to the language.
+			string folder = Resources.Configuration.Locale.Language == "ar" ? "values-ar" : "values";
 			foreach (var dir in new [] { folder, "values" }) {
 				if (!strings.TryGetValue (dir, out var table)) {
 					table = new Dictionary<string, string> ();

@@ -18,6 +18,7 @@ namespace Java.Util
 	{
 		// Java lower-cases the language it is given: new Locale("ar_OM").Language is "ar_om".
 		public Locale (string language) { Language = language.ToLowerInvariant (); }
+		public Locale (string language, string country) : this (language) { }
 		public string Language { get; }
 		public static Locale Default { get; set; } = new Locale ("en");
 		public override string ToString () => Language;
